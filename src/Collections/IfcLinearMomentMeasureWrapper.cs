@@ -1,0 +1,152 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using System.Globalization;
+using System.ComponentModel.DataAnnotations;
+using Ifc4.EnumFactory;
+using Ifc4.Extensions;
+using Ifc4.Functions;
+using Ifc4.Collections;
+using Ifc4.Tools;
+using Ifc4.Interfaces;
+using Ifc4.LISTInterfaces;
+using Ifc4.Clauses.HelperFunctions;
+namespace Ifc4.Collections
+{
+}
+
+namespace Ifc4.Proxy
+{
+}
+
+namespace Ifc4
+{
+    using Ifc4.Collections;
+	
+    /// <summary>
+    /// Wraps one linear-moment number as XML text with optional id, path and pos attributes. The
+    /// element text is computed from Value.
+    /// </summary>
+    [System.Serializable, System.CodeDom.Compiler.GeneratedCode("Ifc4.Creator", "1.0.0.0"), System.ComponentModel.DesignerCategory("etaskcode")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [System.Xml.Serialization.XmlRootAttribute("IfcLinearMomentMeasure-wrapper", Namespace = "http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable = true)]
+    [Ifc4.Attributes.CustomDisplayName("CLASS_IFCLINEARMOMENTMEASUREWRAPPER_DisplayName", "IfcLinearMomentMeasurewrapper")]
+	public class IfcLinearMomentMeasurewrapper : BaseObject
+	{
+
+        private string m_IdField;
+
+        private string m_PathField;
+
+        private string[] m_PosField;
+
+        private double m_ValueField;
+
+        private string m_InvariantStringValue;
+
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "ID", AttributeName = "id")]
+        [Ifc4.Attributes.CustomDisplayName("CLASS_IFCLINEARMOMENTMEASUREWRAPPER_PROPERTY_ID_DisplayName", "Id")]
+        public string Id
+        {
+			get{ return this.m_IdField; }
+			set
+			{
+				if (this.m_IdField != value) 
+				{  
+					this.RaisePropertyChanging("id"); 
+					this.m_IdField = value;
+					this.RaisePropertyChanged("id");
+				}
+			}
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "NMTOKENS", AttributeName = "path")]
+        [Ifc4.Attributes.CustomDisplayName("CLASS_IFCLINEARMOMENTMEASUREWRAPPER_PROPERTY_PATH_DisplayName", "Path")]
+        public string Path
+        {
+			get{ return this.m_PathField; }
+			set
+			{
+				if (this.m_PathField != value) 
+				{  
+					this.RaisePropertyChanging("path"); 
+					this.m_PathField = value;
+					this.RaisePropertyChanged("path");
+				}
+			}
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType = "integer", AttributeName = "pos")]
+        [Ifc4.Attributes.CustomDisplayName("CLASS_IFCLINEARMOMENTMEASUREWRAPPER_PROPERTY_POS_DisplayName", "Pos")]
+        public string[] Pos
+        {
+			get{ return this.m_PosField; }
+			set
+			{
+				if (this.m_PosField != value) 
+				{  
+					this.RaisePropertyChanging("pos"); 
+					this.m_PosField = value;
+					this.RaisePropertyChanged("pos");
+				}
+			}
+        }
+
+		/// <summary>
+		/// Not serialized itself, so that the number appears only as the element text.
+		/// </summary>
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+        public double Value
+        {
+			get{ return m_ValueField; }
+			set
+			{
+				if (m_ValueField != value) 
+				{  
+					RaisePropertyChanging("Value");
+					m_ValueField = value;
+					RaisePropertyChanged("Value");
+				}
+			}
+		}
+
+		[System.Xml.Serialization.XmlTextAttribute(DataType = "string")]
+        [Ifc4.Attributes.CustomDisplayName("CLASS_IFCLINEARMOMENTMEASUREWRAPPER_PROPERTY_INVARIANTSTRINGVALUE_DisplayName", "InvariantStringValue")]
+        public string InvariantStringValue
+        {
+			// Recomputed from Value under the invariant culture, independent of the current
+			// locale. The text that was read is not preserved, so "3.00" is written as "3".
+			get { return this.Value.ToString(CultureInfo.InvariantCulture); }
+			set 
+			{
+				double tmpInvariantStringValue;
+				// NumberStyles.Number permits sign, decimal point, grouping and whitespace, but no
+				// exponent. A parse failure changes nothing and raises no events. The string last
+				// accepted is what the guard compares against.
+				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out tmpInvariantStringValue)) 
+				{
+					RaisePropertyChanging("InvariantStringValue");
+					m_InvariantStringValue = value;
+					RaisePropertyChanged("InvariantStringValue");
+					// Done after the text change events. Value raises its own pair only if the
+					// number changes.
+					this.Value = tmpInvariantStringValue;
+				}
+			}
+        }
+
+        /// <summary>
+        /// Keeps an empty or null pos array out of the output.
+        /// </summary>
+        public virtual bool ShouldSerializePos()
+        {
+            return this.m_PosField != null && m_PosField.Length > 0;
+        }
+
+        public IfcLinearMomentMeasurewrapper() : base()
+        {
+        }
+
+        
+    }
+}

@@ -1,0 +1,160 @@
+namespace Ifc4
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Globalization;
+    using System.Linq;
+    using System.Xml.Schema;
+    using System.Xml.Serialization;
+    using System.Xml.XPath;
+    using Ifc4.Attributes;
+    
+    
+    /// <summary>
+    /// The unit of measure of ionizing radiation based upon the amount of energy imparted by the radiation to the matter through which it passes.
+    /// </summary>
+    [GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]
+    [SerializableAttribute()]
+    [DesignerCategoryAttribute("etaskcode")]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [XmlRootAttribute("IfcAbsorbedDoseMeasure-wrapper", Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=true)]
+    [CustomDisplayName("CLASS_IFCABSORBEDDOSEMEASUREWRAPPER_DisplayName", "IfcAbsorbedDoseMeasurewrapper")]
+    public class IfcAbsorbedDoseMeasurewrapper : BaseObject
+    {
+        
+        private string m_IdField;
+        
+        private string m_PathField;
+        
+        private string[] m_PosField;
+        
+        private double m_ValueField;
+        
+        private string m_InvariantStringValue;
+        
+        public IfcAbsorbedDoseMeasurewrapper()
+        {
+        }
+
+        /// <summary>
+        /// The Id that identifies the item and that has to be unique within the document.
+        /// </summary>
+        [XmlAttributeAttribute(DataType="ID", AttributeName="id")]
+        [CustomDisplayName("CLASS_IFCABSORBEDDOSEMEASUREWRAPPER_PROPERTY_ID_DisplayName", "Id")]
+        public string Id
+        {
+            get
+            {
+                return this.m_IdField;
+            }
+            set
+            {
+                if ((this.m_IdField != value))
+                {
+                    RaisePropertyChanging("id");
+                    this.m_IdField = value;
+                    RaisePropertyChanged("id");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// The unique path element attribute that defines the path from the root to the current element.
+        /// It starts with /<root> and specifies a possible tree of direct children beneath this root element, using / to go in deeper levels.
+        /// </summary>
+        [XmlAttributeAttribute(DataType="NMTOKENS", AttributeName="path")]
+        [CustomDisplayName("CLASS_IFCABSORBEDDOSEMEASUREWRAPPER_PROPERTY_PATH_DisplayName", "Path")]
+        public string Path
+        {
+            get
+            {
+                return this.m_PathField;
+            }
+            set
+            {
+                if ((this.m_PathField != value))
+                {
+                    RaisePropertyChanging("path");
+                    this.m_PathField = value;
+                    RaisePropertyChanged("path");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// The position attribute gives the position of this value in an aggregation.
+        /// </summary>
+        [XmlAttributeAttribute(DataType="integer", AttributeName="pos")]
+        [CustomDisplayName("CLASS_IFCABSORBEDDOSEMEASUREWRAPPER_PROPERTY_POS_DisplayName", "Pos")]
+        public string[] Pos
+        {
+            get
+            {
+                return this.m_PosField;
+            }
+            set
+            {
+                if ((this.m_PosField != value))
+                {
+                    RaisePropertyChanging("pos");
+                    this.m_PosField = value;
+                    RaisePropertyChanged("pos");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Value of the absorbed radiation dose.
+        /// </summary>
+        [XmlIgnoreAttribute()]
+        public double Value
+        {
+            get
+            {
+                return this.m_ValueField;
+            }
+            set
+            {
+                if ((this.m_ValueField != value))
+                {
+                    RaisePropertyChanging("Value");
+                    this.m_ValueField = value;
+                    RaisePropertyChanged("Value");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Invariant representation of the value.
+        /// </summary>
+        [XmlTextAttribute(DataType="string")]
+        [CustomDisplayName("CLASS_IFCABSORBEDDOSEMEASUREWRAPPER_PROPERTY_INVARIANTSTRINGVALUE_DisplayName", "InvariantStringValue")]
+        public string InvariantStringValue
+        {
+            get
+            {
+                // "Invariant" denotes a parameter or test that is not varied or changed. Invariant can also refer to a constant number.
+                return this.Value.ToString(CultureInfo.InvariantCulture);
+            }
+            set
+            {
+                double temporaryInvariantStringValue;
+                if (((this.m_InvariantStringValue != value) 
+                            && Double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out temporaryInvariantStringValue)))
+                {
+                    RaisePropertyChanging("InvariantStringValue");
+                    this.m_InvariantStringValue = value;
+                    RaisePropertyChanged("InvariantStringValue");
+                    this.Value = temporaryInvariantStringValue;
+                }
+            }
+        }
+        
+        public virtual bool ShouldSerializePos()
+        {
+            return (((this.m_PosField != null) 
+                        && (this.m_PosField.Length != 0)));
+        }
+    }
+}

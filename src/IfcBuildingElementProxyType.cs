@@ -1,0 +1,64 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using System.ComponentModel;
+namespace Ifc4
+{
+	[Serializable]
+	[GeneratedCode("Ifc4.Creator", "1.0.0.0")]
+	[DesignerCategory("etaskcode")]
+	[XmlType(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+	[XmlRoot(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=true)]
+    [Ifc4.Attributes.CustomDisplayName("CLASS_IFCBUILDINGELEMENTPROXYTYPE_DisplayName", "IfcBuildingElementProxyType")]
+	public partial class IfcBuildingElementProxyType  : IfcBuildingElementType
+	{
+		
+		private IfcBuildingElementProxyTypeEnum m_PredefinedTypeField;
+		
+		private bool m_PredefinedTypeFieldSpecified;
+
+        /// <summary>
+        /// Predefined generic type for building element that is not one of the listed.
+        /// </summary>
+        [XmlAttribute()]
+        [Ifc4.Attributes.CustomDisplayName("CLASS_IFCBUILDINGELEMENTPROXYTYPE_PROPERTY_PREDEFINEDTYPE_DisplayName", "PredefinedType")]
+        public IfcBuildingElementProxyTypeEnum PredefinedType
+		{
+			get
+			{
+				return this.m_PredefinedTypeField;
+			}
+			set
+			{
+				if ((this.m_PredefinedTypeField.Equals(value) != true))
+				{
+					this.RaisePropertyChanging("PredefinedType");
+
+					this.m_PredefinedTypeField = value;
+					this.RaisePropertyChanged("PredefinedType");
+					this.m_PredefinedTypeFieldSpecified = true;
+				}
+			}
+		}
+		
+		[XmlIgnore()]
+		[Browsable(false)]
+		public bool PredefinedTypeSpecified
+		{
+			get
+			{
+				return this.m_PredefinedTypeFieldSpecified;
+			}
+			set
+			{
+				if ((this.m_PredefinedTypeFieldSpecified.Equals(value) != true))
+				{
+					this.RaisePropertyChanging("PredefinedTypeSpecified");
+					
+					this.m_PredefinedTypeFieldSpecified = value;
+					this.RaisePropertyChanged("PredefinedTypeSpecified");
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,73 @@
+namespace Ifc4
+{
+	using System;
+	using System.CodeDom.Compiler;
+	using System.Xml.Serialization;
+	using System.ComponentModel;
+	using Ifc4.Attributes;
+	
+	
+	/// <summary>
+	/// Definition from IFC4 EXPRESS <img src="figures/IfcFlowSegment.jpg" alt="" />
+	/// <para>Duct segments include all segments such as rectangular, square and circular horizontal, vertical or sloped segments of ducts.</para><para />
+	/// <para />
+	/// <h2>IFC HTML EXPRESS Source</h2><para />
+	/// EXPRESS
+	/// <pre>
+	/// ENTITY IfcDuctSegment
+	///  SUBTYPE OF (IfcFlowSegment);
+	/// PredefinedType : OPTIONAL IfcDuctSegmentTypeEnum;
+	/// END_ENTITY;
+	/// </pre> <para />
+	/// <h2>Individual attributes</h2><para /><h3><a name="PredefinedType" href="IfcDuctSegment.htm#PredefinedType">PredefinedType</a></h3>
+	/// <b>EXPRESS</b>
+	/// <pre>
+	/// PredefinedType : OPTIONAL IfcDuctSegmentTypeEnum;
+	/// </pre> <para />
+	/// <a href="IfcDuctSegment.htm#PredefinedType">PredefinedType</a> specifies predefined type information for the duct segment
+	/// </summary>
+	[Serializable()]
+	[GeneratedCode("Ifc4.Creator", "1.0.0.0")]
+	[DesignerCategory("etaskcode")]
+	[XmlType(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+	[XmlRoot(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=true)]
+	[CustomDisplayName("CLASS_IFCDUCTSEGMENT_DisplayName", "IfcDuctSegment")]
+	public class IfcDuctSegment : Ifc4.IfcFlowSegment
+	{
+		
+		private IfcDuctSegmentTypeEnum m_PredefinedTypeField;
+		
+		private bool m_PredefinedTypeFieldSpecified;
+		
+		[XmlAttribute()]
+		[CustomDisplayName("CLASS_IFCDUCTSEGMENT_PROPERTY_PREDEFINEDTYPE_DisplayName", "PredefinedType")]
+		public IfcDuctSegmentTypeEnum PredefinedType {
+			get {
+				return this.m_PredefinedTypeField;
+			}
+			set {
+				if ((this.m_PredefinedTypeField.Equals(value) != true)) {
+					this.RaisePropertyChanging("PredefinedType");
+					this.m_PredefinedTypeField = value;
+					this.RaisePropertyChanged("PredefinedType");
+					this.m_PredefinedTypeFieldSpecified = true;
+				}
+			}
+		}
+		
+		[XmlIgnore()]
+		[Browsable(false)]
+		public bool PredefinedTypeSpecified {
+			get {
+				return this.m_PredefinedTypeFieldSpecified;
+			}
+			set {
+				if ((this.m_PredefinedTypeFieldSpecified.Equals(value) != true)) {
+					this.RaisePropertyChanging("PredefinedTypeSpecified");
+					this.m_PredefinedTypeFieldSpecified = value;
+					this.RaisePropertyChanged("PredefinedTypeSpecified");
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,41 @@
+namespace Ifc4
+{
+    using System.CodeDom.Compiler;
+    using Ifc4.Attributes;
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System;
+    using Ifc4;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=true)]
+    [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [CustomDisplayNameAttribute("CLASS_IFCFACETEDBREPWITHVOIDS_DisplayName", "IfcFacetedBrepWithVoids")]
+    public class IfcFacetedBrepWithVoids : IfcFacetedBrep
+    {
+
+        private IfcFacetedBrepWithVoidsVoids m_VoidsField;
+
+        /// <remarks>XSD attribute: IfcFacetedBrepWithVoids/Voids</remarks>
+        [CustomDisplayNameAttribute("CLASS_IFCFACETEDBREPWITHVOIDS_PROPERTY_VOIDS_DisplayName", "Voids")]
+        public IfcFacetedBrepWithVoidsVoids Voids
+        {
+            get
+            {
+                return this.m_VoidsField;
+            }
+            set
+            {
+                if ((this.m_VoidsField != value))
+                {
+                    this.RaisePropertyChanging("Voids");
+                    this.m_VoidsField = value;
+                    this.RaisePropertyChanged("Voids");
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,59 @@
+namespace Ifc4 {
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Linq;
+    using System.Xml;
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Definition from IFC4 ADD2: A component with a rather loose but user defined set of definitions, that is fastening of parts. Being clearly of a component type only tremendous flexibility allows all desired kinds of (mechanical, electrical, but even HVAC) fasteners to occur such as nut and bolt, shelf bracket, corbel, speedy connections, hooks.&lt;p&gt;
+    /// HISTORY: New entity in IFC 2X2.  
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=true)]
+    [Attributes.CustomDisplayName("CLASS_IFCFASTENER_DisplayName", "IfcFastener")]
+    public class IfcFastener : IfcElementComponent {
+
+        private IfcFastenerTypeEnum m_PredefinedTypeField;
+
+        private bool m_PredefinedTypeFieldSpecified;
+
+        /// <summary>
+        /// Predefined generic type for a fastener| that is specified in an enumeration. There may be a property set given specifying the predefined types.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [Attributes.CustomDisplayName("CLASS_IFCFASTENER_PROPERTY_PREDEFINEDTYPE_DisplayName", "PredefinedType")]
+        public IfcFastenerTypeEnum PredefinedType {
+            get {
+                return this.m_PredefinedTypeField;
+            }
+            set {
+                if ((this.m_PredefinedTypeField.Equals(value) != true)) {
+                    this.RaisePropertyChanging("PredefinedType");
+                    this.m_PredefinedTypeField = value;
+                    this.RaisePropertyChanged("PredefinedType");
+                    this.m_PredefinedTypeFieldSpecified = true;
+                }
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.Browsable(false)]
+        public bool PredefinedTypeSpecified {
+            get {
+                return this.m_PredefinedTypeFieldSpecified;
+            }
+            set {
+                if ((this.m_PredefinedTypeFieldSpecified.Equals(value) != true)) {
+                    this.RaisePropertyChanging("PredefinedTypeSpecified");
+                    this.m_PredefinedTypeFieldSpecified = value;
+                    this.RaisePropertyChanged("PredefinedTypeSpecified");
+                }
+            }
+        }
+    }
+}

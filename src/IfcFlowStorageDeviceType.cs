@@ -1,0 +1,19 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using Ifc4.Attributes;
+
+namespace Ifc4
+{
+	[Serializable()]
+	[GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]
+	[DesignerCategoryAttribute("etaskcode")]
+	[XmlIncludeAttribute(typeof(IfcTankType))]
+	[XmlIncludeAttribute(typeof(IfcElectricFlowStorageDeviceType))]
+	[XmlTypeAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+	[XmlRootAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=true)]
+	[CustomDisplayName("CLASS_IFCFLOWSTORAGEDEVICETYPE_DisplayName", "IfcFlowStorageDeviceType")]
+	public abstract class IfcFlowStorageDeviceType : IfcDistributionFlowElementType {
+	}
+}

@@ -1,0 +1,57 @@
+namespace Ifc4 {
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Xml;
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// A footing is a type of building element that transmits loads to a foundation. The footing can be shaped as a pad, a continuous strip, a continuous spread or a IfcFootingTypeNOTDEFINED.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=true)]
+    [Attributes.CustomDisplayName("CLASS_IFCFOOTING_DisplayName", "IfcFooting")]
+    public class IfcFooting : IfcBuildingElement {
+
+        private IfcFootingTypeEnum m_PredefinedTypeField;
+
+        private bool m_PredefinedTypeFieldSpecified;
+
+        /// <summary>
+        /// Predefined generic type for footings that is specified in an enumeration. There may be a property set given specifying the predefined types.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [Attributes.CustomDisplayName("CLASS_IFCFOOTING_PROPERTY_PREDEFINEDTYPE_DisplayName", "PredefinedType")]
+        public IfcFootingTypeEnum PredefinedType {
+            get {
+                return this.m_PredefinedTypeField;
+            }
+            set {
+                if ((this.m_PredefinedTypeField.Equals(value) != true)) {
+                    this.RaisePropertyChanging("PredefinedType");
+                    this.m_PredefinedTypeField = value;
+                    this.RaisePropertyChanged("PredefinedType");
+                    this.m_PredefinedTypeFieldSpecified = true;
+                }
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.Browsable(false)]
+        public bool PredefinedTypeSpecified {
+            get {
+                return this.m_PredefinedTypeFieldSpecified;
+            }
+            set {
+                if ((this.m_PredefinedTypeFieldSpecified.Equals(value) != true)) {
+                    this.RaisePropertyChanging("PredefinedTypeSpecified");
+                    this.m_PredefinedTypeFieldSpecified = value;
+                    this.RaisePropertyChanged("PredefinedTypeSpecified");
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,58 @@
+namespace Ifc4 {
+    using System.Xml.Serialization;
+    using System;
+    using System.ComponentModel;
+    using XmlSerializableServices;
+    
+    
+    /// <summary>
+    ///Ein Befeuchter ist eine Vorrichtung für das Einführen oder Erfassen der Feuchte. Ein Befeuchter dient zum Anhalten des benötigten Wasserdampfgehalts bzw. für Abgabe des überschüssigen Wasserdampfes im Raum.
+    ///HISTORY New entity in IFC R1.5
+    ///</summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=true)]
+    [Ifc4.Attributes.CustomDisplayNameAttribute("CLASS_IFCHUMIDIFIERTYPE_DisplayName", "IfcHumidifierType")]
+    [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
+    public class IfcHumidifierType : IfcEnergyConversionDeviceType {
+        
+        private IfcHumidifierTypeEnum m_PredefinedTypeField;
+
+        private bool m_PredefinedTypeFieldSpecified;
+        
+/// <summary>
+///Identifiziert die vordefinierten Typen eines Befeuchters.
+///</summary>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [Ifc4.Attributes.CustomDisplayNameAttribute("CLASS_IFCHUMIDIFIERTYPE_PROPERTY_PREDEFINEDTYPE_DisplayName", "PredefinedType")]
+        public IfcHumidifierTypeEnum PredefinedType {
+            get {
+                return this.m_PredefinedTypeField;
+            }
+            set {
+                if ((this.m_PredefinedTypeField != value)) {
+                    this.RaisePropertyChanging("PredefinedType");
+                    this.m_PredefinedTypeField = value;
+                    this.RaisePropertyChanged("PredefinedType");
+                    this.m_PredefinedTypeFieldSpecified = true;
+                }
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        [System.ComponentModel.Browsable(false)]
+        public bool PredefinedTypeSpecified {
+            get {
+                return this.m_PredefinedTypeFieldSpecified;
+            }
+            set {
+                if ((this.m_PredefinedTypeFieldSpecified != value)) {
+                    this.RaisePropertyChanging("PredefinedTypeSpecified");
+                    this.m_PredefinedTypeFieldSpecified = value;
+                    this.RaisePropertyChanged("PredefinedTypeSpecified");
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,119 @@
+namespace Ifc4 {
+    using System.Xml.Serialization;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using cd = System.ComponentModel;
+    using porgc = Ifc4.Parser.OppositeReferenceGenerator;
+    using System.Linq;
+    using Ifc4.Functions;
+    using ef = Ifc4.Functions.EntityFactory;
+    using System.Globalization;
+    using Ifc4.Attributes;
+    
+
+    /// <summary>
+    /// Entity: [IFC schema documentation](http://www.buildingsmart-tech.org/ifc/IFC4/final/html/link/ifcinteger.htm) - [IFC documentation](http://www.buildingsmart-tech.org/ifc/IFC4/final/html/index.htm)
+    /// Type IfcInteger is an integer number, implemented as a rule on a user-defined data type. Integers may be either positive or
+    /// negative.
+    /// EXAMPLE  The following clause is taken from the IFC schema and shows how the rule is used.
+    /// TYPE IfcInteger = INTEGER;
+    /// END_TYPE;
+    /// (Source: http://www.buildingsmart-tech.org/ifc/IFC4/final/html/link/ifcinteger.htm)
+    /// </summary>
+    [Serializable()]
+    [DesignerCategory("etaskcode")]
+    [XmlType(AnonymousType=true, Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [XmlRoot("IfcInteger-wrapper", Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=true)] [CustomDisplayName("CLASS_IFCINTEGERWRAPPER_DisplayName", "IfcIntegerwrapper")]
+    [GeneratedCode("Ifc4.Creator", "1.0.0.0")]
+    public class IfcIntegerwrapper : BaseObject {
+        private string m_IdField;
+        
+        private string m_PathField;
+        
+        private string[] m_PosField;
+
+        
+        private long m_ValueField;
+        private string m_InvariantStringValue;
+
+        [XmlAttribute(DataType="ID", AttributeName="id")] [CustomDisplayName("CLASS_IFCINTEGERWRAPPER_PROPERTY_ID_DisplayName", "Id")] 
+        public string Id {
+            get {
+                return this.m_IdField;
+            }
+            set {
+                if (this.m_IdField != value) {
+                    this.RaisePropertyChanging("id");
+                    this.m_IdField = value;
+                    this.RaisePropertyChanged("id");
+                }
+            }
+        }
+        
+        [XmlAttribute(DataType="NMTOKENS", AttributeName="path")] [CustomDisplayName("CLASS_IFCINTEGERWRAPPER_PROPERTY_PATH_DisplayName", "Path")] 
+        public string Path {
+            get {
+                return this.m_PathField;
+            }
+            set {
+                if (this.m_PathField != value) {
+                    this.RaisePropertyChanging("path");
+                    this.m_PathField = value;
+                    this.RaisePropertyChanged("path");
+                }
+            }
+        }
+        
+        [XmlAttribute(DataType="integer", AttributeName="pos")] [CustomDisplayName("CLASS_IFCINTEGERWRAPPER_PROPERTY_POS_DisplayName", "Pos")] 
+        public string[] Pos {
+            get {
+                return this.m_PosField;
+            }
+            set {
+                if ((this.m_PosField != value)) {
+                    this.RaisePropertyChanging("pos");
+                    this.m_PosField = value;
+                    this.RaisePropertyChanged("pos");
+                }
+            }
+        }
+
+        
+        [XmlIgnore()] 
+        public long Value {
+            get {
+                return this.m_ValueField;
+            }
+            set {
+                if ((this.m_ValueField != value)) {
+                    this.RaisePropertyChanging("Value");
+                    this.m_ValueField = value;
+                    this.RaisePropertyChanged("Value");
+                }
+            }
+        }
+        
+        [XmlText(DataType="string")] [CustomDisplayName("CLASS_IFCINTEGERWRAPPER_PROPERTY_INVARIANTSTRINGVALUE_DisplayName", "InvariantStringValue")]
+        public string InvariantStringValue {
+            get {
+                return Value.ToString(CultureInfo.InvariantCulture);
+            }
+            set {
+                long _Value;
+                if (this.m_InvariantStringValue != value && long.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out _Value))
+                {
+                    this.RaisePropertyChanging("InvariantStringValue");
+                    this.m_InvariantStringValue = value;
+                    this.RaisePropertyChanged("InvariantStringValue");
+                    Value = _Value;
+                }
+            }
+        }
+
+        public virtual bool ShouldSerializePos() {
+            return ((this.m_PosField != null) 
+                        && (this.m_PosField.Length > 0));
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace Ifc4
+{
+    using System;
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=false)]
+    public enum IfcPhysicalOrVirtualEnum
+    {
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("physical")]
+        [Ifc4.Attributes.CustomEnumItemDisplayName("ENUM_IFCPHYSICALORVIRTUALENUM_ITEM_PHYSICAL_DisplayName", "Physical")]
+        Physical,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("virtual")]
+        [Ifc4.Attributes.CustomEnumItemDisplayName("ENUM_IFCPHYSICALORVIRTUALENUM_ITEM_VIRTUAL_DisplayName", "Virtual")]
+        Virtual,
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlEnumAttribute("notdefined")]
+        [Ifc4.Attributes.CustomEnumItemDisplayName("ENUM_IFCPHYSICALORVIRTUALENUM_ITEM_NOTDEFINED_DisplayName", "Notdefined")]
+        Notdefined,
+    }
+}

@@ -1,0 +1,124 @@
+namespace Ifc4 {
+    
+    /// <summary>
+    /// CLASS_IFCPOSTALADDRESSADDRESSLINES_DisplayName
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [Ifc4.Attributes.CustomDisplayName("CLASS_IFCPOSTALADDRESSADDRESSLINES_DisplayName", "IfcPostalAddressAddressLines")]
+    public class IfcPostalAddressAddressLines : BaseObject {
+
+        private System.Collections.Generic.List<IfcLabelwrapper> m_IfcLabelwrapperField;
+        private string[] m_ItemTypeField;
+        private aggregateType[] m_CTypeField;
+        private string[] m_ArraySizeField;
+        
+        public IfcPostalAddressAddressLines()
+                : 
+                base() {
+            this.m_ItemTypeField = new string[] {
+                    "ifc:IfcLabel-wrapper"};
+            this.m_CTypeField = new aggregateType[] {
+                    aggregateType.list};
+            this.m_IfcLabelwrapperField = new System.Collections.Generic.List<IfcLabelwrapper>();
+        }
+        
+        /// <summary>
+        /// CLASS_IFCPOSTALADDRESSADDRESSLINES_PROPERTY_IFCLABELWRAPPER_DisplayName
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute("IfcLabel-wrapper", IsNullable=true)]
+        [Ifc4.Attributes.CustomDisplayName("CLASS_IFCPOSTALADDRESSADDRESSLINES_PROPERTY_IFCLABELWRAPPER_DisplayName", "IfcLabelwrapper")]
+        public System.Collections.Generic.List<IfcLabelwrapper> IfcLabelwrapper {
+            get {
+                return this.m_IfcLabelwrapperField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.m_IfcLabelwrapperField, value) != true)) {
+                    this.RaisePropertyChanging("IfcLabelwrapper");
+                    this.m_IfcLabelwrapperField = value;
+                    this.RaisePropertyChanged("IfcLabelwrapper");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// CLASS_IFCPOSTALADDRESSADDRESSLINES_PROPERTY_ITEMTYPE_DisplayName
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="itemType", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [Ifc4.Attributes.CustomDisplayName("CLASS_IFCPOSTALADDRESSADDRESSLINES_PROPERTY_ITEMTYPE_DisplayName", "ItemType")]
+        public string[] ItemType {
+            get {
+                return this.m_ItemTypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.m_ItemTypeField, value) != true)) {
+                    this.RaisePropertyChanging("itemType");
+                    this.m_ItemTypeField = value;
+                    this.RaisePropertyChanged("itemType");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// CLASS_IFCPOSTALADDRESSADDRESSLINES_PROPERTY_CTYPE_DisplayName
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="cType", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [Ifc4.Attributes.CustomDisplayName("CLASS_IFCPOSTALADDRESSADDRESSLINES_PROPERTY_CTYPE_DisplayName", "CType")]
+        public aggregateType[] CType {
+            get {
+                return this.m_CTypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.m_CTypeField, value) != true)) {
+                    this.RaisePropertyChanging("cType");
+                    this.m_CTypeField = value;
+                    this.RaisePropertyChanged("cType");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// CLASS_IFCPOSTALADDRESSADDRESSLINES_PROPERTY_ARRAYSIZE_DisplayName
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="arraySize", DataType="integer", Form=System.Xml.Schema.XmlSchemaForm.Qualified)]
+        [Ifc4.Attributes.CustomDisplayName("CLASS_IFCPOSTALADDRESSADDRESSLINES_PROPERTY_ARRAYSIZE_DisplayName", "ArraySize")]
+        public string[] ArraySize {
+            get {
+                return this.m_ArraySizeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.m_ArraySizeField, value) != true)) {
+                    this.RaisePropertyChanging("arraySize");
+                    this.m_ArraySizeField = value;
+                    this.RaisePropertyChanged("arraySize");
+                }
+            }
+        }
+
+        public virtual bool ShouldSerializeIfcLabelwrapper() {
+            if ((this.IfcLabelwrapper == null)) {
+                return false;
+            }
+
+            if ((this.IfcLabelwrapper.Count == 0)) {
+                return false;
+            }
+
+            return true;
+        }
+
+        public virtual bool ShouldSerializeItemType() {
+            return false;
+        }
+
+        public virtual bool ShouldSerializeCType() {
+            return false;
+        }
+
+        public virtual bool ShouldSerializeArraySize() {
+            return false;
+        }
+    }
+}

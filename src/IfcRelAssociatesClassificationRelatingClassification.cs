@@ -1,0 +1,43 @@
+namespace Ifc4 {
+    /// <remarks>
+    /// ENTITY IfcRelAssociatesClassificationRelatingClassification
+    ///  SELECT (IfcClassification map IfcClassification,IfcClassificationReference)
+    /// </remarks>
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [Ifc4.Attributes.CustomDisplayNameAttribute("CLASS_IFCRELASSOCIATESCLASSIFICATIONRELATINGCLASSIFICATION_DisplayName", "IfcRelAssociatesClassificationRelatingClassification")]
+    public class IfcRelAssociatesClassificationRelatingClassification : BaseObject {
+        
+        private Entity m_ItemField;
+        
+        /// <summary>
+        /// Gets or sets the Item
+        /// </summary>
+        /// <value>The Item</value>
+        [System.Xml.Serialization.XmlElementAttribute("IfcClassification", typeof(IfcClassification), IsNullable=true)]
+        [System.Xml.Serialization.XmlElementAttribute("IfcClassificationReference", typeof(IfcClassificationReference), IsNullable=true)]
+        [Ifc4.Attributes.CustomDisplayNameAttribute("CLASS_IFCRELASSOCIATESCLASSIFICATIONRELATINGCLASSIFICATION_PROPERTY_ITEM_DisplayName", "Item")]
+        public Entity Item {
+            get {
+                return this.m_ItemField;
+            }
+            set {
+                if ((this.m_ItemField != value)) {
+                    RaisePropertyChanging("Item");
+                    this.m_ItemField = value;
+                    RaisePropertyChanged("Item");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Test if the Item should be serialized
+        /// </summary>
+        /// <returns>true if the Item should be serialized otherwise false</returns>
+        public virtual bool ShouldSerializeItem() {
+            return Item != null;
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using Ifc4.Attributes;
+using Ifc4.GlobalIdHelper;
+using Ifc4.EnumsHelpers;
+
+//------------------------------------------------------------------------------
+namespace Ifc4
+{
+    /// <summary>
+    /// IfcSanitaryTerminal_ClassInformation
+    /// </summary>
+    #region class IfcSanitaryTerminal
+    /// <summary>
+	/// IfcSanitaryTerminal_ClassInformation
+	/// </summary>
+	[Serializable]
+    [GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]
+    [DesignerCategory("etaskcode")]
+    [CustomDisplayName("CLASS_IFCSANITARYTERMINAL_DisplayName", "IfcSanitaryTerminal")]
+    [XmlType(Namespace= "http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [XmlRoot(Namespace= "http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=true)]
+    public class IfcSanitaryTerminal : IfcFlowTerminal
+    {
+        #region Inner fields
+        private IfcSanitaryTerminalTypeEnum m_PredefinedTypeField;
+        private bool m_PredefinedTypeFieldSpecified;
+
+		#endregion
+
+		#region Public properties
+        #region IfcSanitaryTerminal_ERRSerializePropertyEI_0
+        [XmlAttribute()]
+        [CustomDisplayName("CLASS_IFCSANITARYTERMINAL_PROPERTY_PREDEFINEDTYPE_DisplayName", "PredefinedType")]
+        public IfcSanitaryTerminalTypeEnum PredefinedType
+        {
+            get
+            {
+                return this.m_PredefinedTypeField;
+            }
+            set
+            {
+                if ((this.m_PredefinedTypeField.Equals(value) != true))
+                {
+                    this.RaisePropertyChanging("PredefinedType");
+                    this.m_PredefinedTypeField = value;
+                    this.RaisePropertyChanged("PredefinedType");
+                    this.m_PredefinedTypeFieldSpecified = true;
+                }
+            }
+        }
+        [XmlIgnore]
+		[Browsable(false)]
+        public bool PredefinedTypeSpecified
+        {
+            get
+            {
+                return this.m_PredefinedTypeFieldSpecified;
+            }
+            set
+            {
+                if ((this.m_PredefinedTypeFieldSpecified.Equals(value) != true))
+                {
+                    this.RaisePropertyChanging("PredefinedTypeSpecified");
+                    this.m_PredefinedTypeFieldSpecified = value;
+                    this.RaisePropertyChanged("PredefinedTypeSpecified");
+                }
+            }
+        }
+        #endregion
+        #endregion
+    }
+    #endregion
+}

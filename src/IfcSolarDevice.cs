@@ -1,0 +1,71 @@
+namespace Ifc4
+{
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System;
+    using Properties;
+	using Presentation;
+    using Ifc4.Attributes;
+
+    /// <summary>
+    /// IFC4 Definition
+    /// A solar device represents an item that is part of the utilization of solar technologies to generate electricity.
+    /// HISTORY: New entity in IFC 4.
+    /// IFC4 DEFINITION: A solar device represents an item that is part of the utilization of solar technologies to generate electricity.
+    /// </summary>
+    [Serializable()]
+    [XmlType(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [XmlRoot(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=true)]
+    [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]
+    [CustomDisplayName("CLASS_IFCSOLARDEVICE_DisplayName", "IfcSolarDevice")]
+    public class IfcSolarDevice : IfcEnergyConversionDevice
+    {
+        
+        private IfcSolarDeviceTypeEnum m_PredefinedTypeField;
+        
+        private bool m_PredefinedTypeFieldSpecified;
+
+		[XmlIgnore]
+        [System.ComponentModel.Browsable(false)]
+        public bool PredefinedTypeSpecified
+        {
+            get
+            {
+                return this.m_PredefinedTypeFieldSpecified;
+            }
+            set
+            {
+                if((this.m_PredefinedTypeFieldSpecified != value))
+                {
+                    this.RaisePropertyChanging("PredefinedTypeSpecified");
+                    this.m_PredefinedTypeFieldSpecified = value;
+                    this.RaisePropertyChanged("PredefinedTypeSpecified");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Identifies the predefined types of a solar device element from which the type required may be set. HISTORY: New enumeration in  IFC 4. 
+        /// </summary>
+        [XmlAttributeAttribute()]
+        [CustomDisplayName("CLASS_IFCSOLARDEVICE_PROPERTY_PREDEFINEDTYPE_DisplayName", "PredefinedType")]
+        public IfcSolarDeviceTypeEnum PredefinedType
+        {
+            get
+            {
+                return this.m_PredefinedTypeField;
+            }
+            set
+            {
+                if((this.m_PredefinedTypeField != value))
+                {
+                    this.RaisePropertyChanging("PredefinedType");
+                    this.m_PredefinedTypeField = value;
+                    this.RaisePropertyChanged("PredefinedType");
+                    this.m_PredefinedTypeFieldSpecified = true;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,72 @@
+namespace Ifc4
+{
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using System;
+    using Properties;
+	using Presentation;
+    using Ifc4.Attributes;
+
+    /// <summary>
+    /// IFC4 Definition
+    /// The IfcStackTerminalType defines a type of stack terminal element that are to be used in drain and vent system.
+    /// HISTORY: New entity in IFC2x3.
+    /// IFC4 DEFINITION: The IfcStackTerminalType defines a type of stack terminal element that are to be used in drain and vent system.
+    /// </summary>
+    [Serializable()]
+    [XmlType(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [XmlRoot(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=true)]
+    [System.ComponentModel.DesignerCategoryAttribute("etaskcode")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]
+    [CustomDisplayName("CLASS_IFCSTACKTERMINALTYPE_DisplayName", "IfcStackTerminalType")]
+    public class IfcStackTerminalType : IfcFlowTerminalType
+    {
+        
+        private IfcStackTerminalTypeEnum m_PredefinedTypeField;
+        
+        private bool m_PredefinedTypeFieldSpecified;
+
+		[XmlIgnore]
+        [System.ComponentModel.Browsable(false)]
+        public bool PredefinedTypeSpecified
+        {
+            get
+            {
+                return this.m_PredefinedTypeFieldSpecified;
+            }
+            set
+            {
+                if((this.m_PredefinedTypeFieldSpecified != value))
+                {
+                    this.RaisePropertyChanging("PredefinedTypeSpecified");
+                    this.m_PredefinedTypeFieldSpecified = value;
+                    this.RaisePropertyChanged("PredefinedTypeSpecified");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Identifies the predefined types of a stack terminal element type from which the type required may be set.
+        /// HISTORY: New enumeration in IFC 4.
+        /// </summary>
+        [XmlAttributeAttribute()]
+        [CustomDisplayName("CLASS_IFCSTACKTERMINALTYPE_PROPERTY_PREDEFINEDTYPE_DisplayName", "PredefinedType")]
+        public IfcStackTerminalTypeEnum PredefinedType
+        {
+            get
+            {
+                return this.m_PredefinedTypeField;
+            }
+            set
+            {
+                if((this.m_PredefinedTypeField != value))
+                {
+                    this.RaisePropertyChanging("PredefinedType");
+                    this.m_PredefinedTypeField = value;
+                    this.RaisePropertyChanged("PredefinedType");
+                    this.m_PredefinedTypeFieldSpecified = true;
+                }
+            }
+        }
+    }
+}

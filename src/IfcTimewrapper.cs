@@ -1,0 +1,106 @@
+namespace Ifc4
+{
+    #pragma warning disable 108, 114
+
+    [System.Serializable] 
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")] 
+    [System.ComponentModel.DesignerCategoryAttribute("etaskcode")] 
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")] 
+    [System.Xml.Serialization.XmlRootAttribute("IfcTime-wrapper", Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=true)] 
+    [Ifc4.Attributes.CustomDisplayName("CLASS_IFCTIMEWRAPPER_DisplayName", "IfcTimewrapper")] 
+    public class IfcTimewrapper : BaseObject
+    {
+        private string m_IdField;
+        
+        private string m_PathField;
+        
+        private string[] m_PosField;
+        
+        private string m_ValueField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="ID", AttributeName="id")] 
+        [Ifc4.Attributes.CustomDisplayName("CLASS_IFCTIMEWRAPPER_PROPERTY_ID_DisplayName", "Id")] 
+        public string Id
+        {
+            get
+            {
+                return this.m_IdField;
+            }
+            set
+            {
+                if ((this.m_IdField != value))
+                {
+                    this.RaisePropertyChanging("id");
+                    this.m_IdField = value;
+                    this.RaisePropertyChanged("id");
+                }
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="NMTOKENS", AttributeName="path")] 
+        [Ifc4.Attributes.CustomDisplayName("CLASS_IFCTIMEWRAPPER_PROPERTY_PATH_DisplayName", "Path")] 
+        public string Path
+        {
+            get
+            {
+                return this.m_PathField;
+            }
+            set
+            {
+                if ((this.m_PathField != value))
+                {
+                    this.RaisePropertyChanging("path");
+                    this.m_PathField = value;
+                    this.RaisePropertyChanged("path");
+                }
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer", AttributeName="pos")] 
+        [Ifc4.Attributes.CustomDisplayName("CLASS_IFCTIMEWRAPPER_PROPERTY_POS_DisplayName", "Pos")] 
+        public string[] Pos
+        {
+            get
+            {
+                return this.m_PosField;
+            }
+            set
+            {
+                if ((this.m_PosField != value))
+                {
+                    this.RaisePropertyChanging("pos");
+                    this.m_PosField = value;
+                    this.RaisePropertyChanged("pos");
+                }
+            }
+        }
+        
+        [System.Xml.Serialization.XmlTextAttribute(DataType="normalizedString")] 
+        [Ifc4.Attributes.CustomDisplayName("CLASS_IFCTIMEWRAPPER_PROPERTY_VALUE_DisplayName", "Value")] 
+        public string Value
+        {
+            get
+            {
+                return this.m_ValueField;
+            }
+            set
+            {
+                if ((this.m_ValueField != value))
+                {
+                    this.RaisePropertyChanging("Value");
+                    this.m_ValueField = value;
+                    this.RaisePropertyChanged("Value");
+                }
+            }
+        }
+        
+        #region ShouldSerialize/Default Value Implementations			
+        
+            public virtual bool ShouldSerializePos()
+            {
+                return ((this.m_PosField!=null) 
+                       && (this.m_PosField.Length>0));
+            }
+        #endregion 
+			}
+}

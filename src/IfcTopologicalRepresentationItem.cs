@@ -1,0 +1,31 @@
+namespace Ifc4 {
+    
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcPath))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcVertex))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcVertexPoint))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcEdge))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcSubedge))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcOrientedEdgetemp))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcOrientedEdge))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcEdgeCurve))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcLoop))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcVertexLoop))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcPolyLoop))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcEdgeLoop))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcFaceBound))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcFaceOuterBound))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcFace))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcFaceSurface))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcAdvancedFace))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcConnectedFaceSet))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcOpenShell))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(IfcClosedShell))]
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [System.Xml.Serialization.XmlRootAttribute("IfcTopologicalRepresentationItem", Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable=true)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]
+    [System.ComponentModel.DesignerCategory("etaskcode")]
+    [Ifc4.Attributes.CustomDisplayName("CLASS_IFCTOPOLOGICALREPRESENTATIONITEM_DisplayName", "IfcTopologicalRepresentationItem")]
+    public abstract class IfcTopologicalRepresentationItem : IfcRepresentationItem {
+    }
+}

@@ -10,7 +10,6 @@ namespace Ifc4
    using Ifc4.Types;
    using Ifc4.Collections;
    using Ifc4.Tables;
-   using Ifc4.Entity;
    using Ifc4.MeasureResource;
    using Ifc4.Attributes;
    using Ifc4.GeometryResource;

@@ -3,7 +3,6 @@ namespace Ifc4 {
     using System;
     using System.Xml;
     using System.Xml.XPath;
-    using Ifc4.Entity;
     using Ifc4.Interfaces;
     using Ifc4.Collections.Shared;
     using Ifc4.Collections.Schema;

@@ -61,7 +61,7 @@ namespace Ifc4 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.Browsable(false)]
         [System.Xml.Serialization.XmlElementAttribute("time_stampSpecified")]
-        public bool Time_stampSpecified {
+        public bool TimeStampSpecified {
             get {
                 return this.m_Time_stampFieldSpecified;
             }

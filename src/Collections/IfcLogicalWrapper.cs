@@ -130,7 +130,7 @@ namespace Ifc4
 					// Maps the parsed flag to TRUE or FALSE only, so a read through this setter
 					// can never produce any other IfcLogical member. It runs after the text
 					// events.
-					this.Value = tmpInvariantStringValue ? IfcLogical.TRUE : IfcLogical.FALSE;
+					this.Value = tmpInvariantStringValue ? IfcLogical.True : IfcLogical.False;
 				}
 			}
         }

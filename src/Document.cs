@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
@@ -71,7 +72,56 @@ namespace Ifc4
             {
                 item.Parent = document.IfcXmlDocument;
             }
+            foreach (IfcProject project in document.IfcXmlDocument.Items.OfType<IfcProject>().ToList())
+            {
+                project.Read(document);
+            }
             return document;
+        }
+
+        /// <summary>
+        /// The top-level item that a ref points to (null where none has its id), or the item
+        /// itself. An item written inline that has no parent yet is given the owner as parent.
+        /// </summary>
+        internal Entity Resolve(Entity item, BaseObject owner)
+        {
+            if (item == null)
+                return null;
+            if (item.IsRef)
+                return IfcXmlDocument.Items.FirstOrDefault(top => top.Id == item.Ref);
+            if (item.Parent == null)
+                item.Parent = owner;
+            return item;
+        }
+
+        /// <summary>
+        /// True where both are the same entity, or one refers to the other's id.
+        /// </summary>
+        internal static bool IsSame(Entity one, Entity other)
+        {
+            if (one == null || other == null)
+                return false;
+            string key = one.IsRef ? one.Ref : one.Id;
+            return object.ReferenceEquals(one, other) || (key != null && key == (other.IsRef ? other.Ref : other.Id));
+        }
+
+        /// <summary>
+        /// The objects that the top-level IfcRelAggregates relate to the relating object, in file
+        /// order; a ref that resolves to nothing is skipped.
+        /// </summary>
+        internal IEnumerable<IfcObjectDefinition> GetAggregated(Entity relating, BaseObject owner)
+        {
+            foreach (IfcRelAggregates relation in IfcXmlDocument.Items.OfType<IfcRelAggregates>())
+            {
+                if (relation.RelatedObjects == null || !IsSame(relation.RelatingObject, relating))
+                    continue;
+                foreach (IfcObjectDefinition item in relation.RelatedObjects.Items)
+                {
+                    IfcObjectDefinition resolved = Resolve(item, owner) as IfcObjectDefinition;
+                    if (resolved != null)
+                        yield return resolved;
+                }
+            }
         }
 
         /// <summary>

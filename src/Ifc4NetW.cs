@@ -497,7 +497,7 @@ namespace Ifc4
 		{
 			get
 			{
-                return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                return System.Xml.XmlConvert.ToString(this.Value);
 			}
 			set
 			{

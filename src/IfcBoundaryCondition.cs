@@ -1,0 +1,15 @@
+namespace Ifc4
+{
+    /// <summary>
+    /// The IFC4 entity IfcBoundaryCondition; it has no IFC4 supertype.
+    /// </summary>
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]
+    [System.ComponentModel.DesignerCategory("etaskcode")]
+    [System.Xml.Serialization.XmlType(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [System.Xml.Serialization.XmlRootAttribute("IfcBoundaryCondition", Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable = true)]
+    [Ifc4.Attributes.CustomDisplayName("CLASS_IFCBOUNDARYCONDITION_DisplayName", "IfcBoundaryCondition")]
+    public abstract class IfcBoundaryCondition : Entity
+    {
+    }
+}

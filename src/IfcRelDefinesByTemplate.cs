@@ -1,0 +1,15 @@
+namespace Ifc4
+{
+    /// <summary>
+    /// The IFC4 entity IfcRelDefinesByTemplate.
+    /// </summary>
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]
+    [System.ComponentModel.DesignerCategory("etaskcode")]
+    [System.Xml.Serialization.XmlType(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [System.Xml.Serialization.XmlRootAttribute("IfcRelDefinesByTemplate", Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable = true)]
+    [Ifc4.Attributes.CustomDisplayName("CLASS_IFCRELDEFINESBYTEMPLATE_DisplayName", "IfcRelDefinesByTemplate")]
+    public class IfcRelDefinesByTemplate : IfcRelDefines
+    {
+    }
+}

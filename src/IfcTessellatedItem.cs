@@ -1,0 +1,15 @@
+namespace Ifc4
+{
+    /// <summary>
+    /// ADD2 adds subtype IfcIndexedPolygonalFace
+    /// </summary>
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]
+    [System.ComponentModel.DesignerCategory("etaskcode")]
+    [System.Xml.Serialization.XmlType(Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final")]
+    [System.Xml.Serialization.XmlRootAttribute("IfcTessellatedItem", Namespace="http://www.buildingsmart-tech.org/ifcXML/IFC4/final", IsNullable = true)]
+    [Ifc4.Attributes.CustomDisplayName("CLASS_IFCTESSELLATEDITEM_DisplayName", "IfcTessellatedItem")]
+    public abstract class IfcTessellatedItem : IfcGeometricRepresentationItem
+    {
+    }
+}

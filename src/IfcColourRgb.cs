@@ -1,7 +1,7 @@
 namespace Ifc4
 {
     /// <summary>
-    /// supertype IfcColourSpecification (ABSTRACT, : IfcPresentationItem) is neither defined nor listed
+    /// The IFC4 entity IfcColourRgb.
     /// </summary>
     [System.Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]

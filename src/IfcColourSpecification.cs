@@ -1,7 +1,7 @@
 namespace Ifc4
 {
     /// <summary>
-    /// supertype of the missing IfcColourRgb; referenced nowhere else
+    /// The IFC4 entity IfcColourSpecification.
     /// </summary>
     [System.Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]

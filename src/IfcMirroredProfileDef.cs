@@ -1,7 +1,8 @@
 namespace Ifc4
 {
     /// <summary>
-    /// IFC4 supertype IfcDerivedProfileDef; like IfcOrientedEdge : IfcOrientedEdgetemp, the C# class derives from IfcMirroredProfileDeftemp
+    /// The IFC4 entity IfcMirroredProfileDef, an IfcDerivedProfileDef through
+    /// IfcMirroredProfileDeftemp, as IfcOrientedEdge derives from IfcOrientedEdgetemp.
     /// </summary>
     [System.Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]

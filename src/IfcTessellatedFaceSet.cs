@@ -1,7 +1,7 @@
 namespace Ifc4
 {
     /// <summary>
-    /// ADD2 adds subtype IfcPolygonalFaceSet; member of IfcBooleanOperand in ADD2
+    /// The IFC4 entity IfcTessellatedFaceSet.
     /// </summary>
     [System.Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]

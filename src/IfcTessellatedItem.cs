@@ -1,7 +1,7 @@
 namespace Ifc4
 {
     /// <summary>
-    /// ADD2 adds subtype IfcIndexedPolygonalFace
+    /// The IFC4 entity IfcTessellatedItem.
     /// </summary>
     [System.Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]

@@ -1,7 +1,7 @@
 namespace Ifc4
 {
     /// <summary>
-    /// deprecated in IFC4 (use IfcWindowType) but still in schema
+    /// The IFC4 entity IfcWindowStyle, deprecated in IFC4 in favour of IfcWindowType.
     /// </summary>
     [System.Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Ifc4.Creator", "1.0.0.0")]

@@ -121,11 +121,11 @@ namespace Ifc4
 			set 
 			{
 				double tmpInvariantStringValue;
-				// NumberStyles.Number accepts sign, whitespace, decimal point and thousands
-				// separators, but not exponents. Text that fails to parse is dropped silently and
+				// NumberStyles.Number with AllowExponent accepts sign, whitespace, decimal point,
+				// thousands separators and exponents. Text that fails to parse is dropped silently and
 				// Value keeps its old number. The guard compares against the last accepted text,
 				// not against Value.
-				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out tmpInvariantStringValue)) 
+				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out tmpInvariantStringValue)) 
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					m_InvariantStringValue = value;

@@ -120,10 +120,10 @@ namespace Ifc4
 			set 
 			{
 				double tmpInvariantStringValue;
-				// Accepts only NumberStyles.Number text, which excludes exponent notation.
+				// Accepts NumberStyles.Number text and also exponent notation.
 				// Unparsable input is silently discarded and Value is left as it was. The
 				// inequality check is against the last accepted string.
-				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out tmpInvariantStringValue)) 
+				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out tmpInvariantStringValue)) 
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					m_InvariantStringValue = value;

@@ -121,10 +121,10 @@ namespace Ifc4
 			set 
 			{
 				double tmpInvariantStringValue;
-				// NumberStyles.Number allows sign, '.', ',' and spaces, but no exponent. Rejected
+				// NumberStyles.Number plus AllowExponent allows sign, '.', ',', spaces and an exponent. Rejected
 				// input is dropped with no events and no change to Value. The guard uses the last
 				// accepted text, not the current Value.
-				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out tmpInvariantStringValue)) 
+				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out tmpInvariantStringValue)) 
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					m_InvariantStringValue = value;

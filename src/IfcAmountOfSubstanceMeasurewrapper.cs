@@ -141,7 +141,7 @@ namespace Ifc4
             {
                 double temporaryInvariantStringValue;
                 if (((this.m_InvariantStringValue != value) 
-                            && Double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out temporaryInvariantStringValue)))
+                            && Double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out temporaryInvariantStringValue)))
                 {
                     RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;

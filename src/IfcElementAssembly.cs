@@ -35,7 +35,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_AssemblyPlaceField != value))
+                if ((this.m_AssemblyPlaceField != value) || !this.m_AssemblyPlaceFieldSpecified)
                 {
                     this.RaisePropertyChanging("AssemblyPlace");
                     this.m_AssemblyPlaceField = value;
@@ -74,7 +74,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_PredefinedTypeField != value))
+                if ((this.m_PredefinedTypeField != value) || !this.m_PredefinedTypeFieldSpecified)
                 {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;

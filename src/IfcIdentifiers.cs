@@ -113,7 +113,7 @@ namespace Ifc4
             set
             {
                 double d;
-                if ((this.m_InvariantStringValue != value) && double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out d))
+                if ((this.m_InvariantStringValue != value) && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out d))
                 {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;

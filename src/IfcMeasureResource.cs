@@ -112,7 +112,7 @@ namespace Ifc4
 			set
 			{
 				if (m_InvariantStringValue != value &&
-					Double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out double outVal))
+					Double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out double outVal))
                 {
 
 					RaisePropertyChanging("InvariantStringValue");
@@ -227,7 +227,7 @@ namespace Ifc4
 			set
 			{
 				if (m_InvariantStringValue != value &&
-					Double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out double outVal))
+					Double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out double outVal))
                 {
 
 					RaisePropertyChanging("InvariantStringValue");
@@ -342,7 +342,7 @@ namespace Ifc4
 			set
 			{
 				if (m_InvariantStringValue != value &&
-					Double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out double outVal))
+					Double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out double outVal))
                 {
 
 					RaisePropertyChanging("InvariantStringValue");
@@ -457,7 +457,7 @@ namespace Ifc4
 			set
 			{
 				if (m_InvariantStringValue != value &&
-					Double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out double outVal))
+					Double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out double outVal))
                 {
 
 					RaisePropertyChanging("InvariantStringValue");
@@ -572,7 +572,7 @@ namespace Ifc4
 			set
 			{
 				if (m_InvariantStringValue != value &&
-					Double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out double outVal))
+					Double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out double outVal))
                 {
 
 					RaisePropertyChanging("InvariantStringValue");
@@ -687,7 +687,7 @@ namespace Ifc4
 			set
 			{
 				if (m_InvariantStringValue != value &&
-					Double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out double outVal))
+					Double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out double outVal))
                 {
 
 					RaisePropertyChanging("InvariantStringValue");
@@ -802,7 +802,7 @@ namespace Ifc4
 			set
 			{
 				if (m_InvariantStringValue != value &&
-					Double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out double outVal))
+					Double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out double outVal))
                 {
 
 					RaisePropertyChanging("InvariantStringValue");
@@ -917,7 +917,7 @@ namespace Ifc4
 			set
 			{
 				if (m_InvariantStringValue != value &&
-					Double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out double outVal))
+					Double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out double outVal))
                 {
 
 					RaisePropertyChanging("InvariantStringValue");

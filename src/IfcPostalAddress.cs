@@ -70,6 +70,8 @@ namespace Ifc4
 				if(!AddressLines.IfcLabelwrapper.Any())
 					AddressLines = null;
 
+				m_Text = value;
+
 				RaisePropertyChanged("AddressLinesAsText");
 			}
 		}

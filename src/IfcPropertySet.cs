@@ -43,7 +43,10 @@ namespace Ifc4
 				{
 					ifcProperty = ifcPropertyTmp;
 				}
-				yield return (T)ifcProperty;
+				if (ifcProperty is T)
+				{
+					yield return (T)ifcProperty;
+				}
 			}
 		}
 

@@ -106,7 +106,7 @@ namespace Ifc4
             set
             {
                 double tryParseResult;
-                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out tryParseResult))
+                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out tryParseResult))
                 {
                     RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;

@@ -112,7 +112,7 @@ namespace Ifc4
 			set
 			{
                 double newValue;
-                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out newValue))
+                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out newValue))
 				{
 					this.RaisePropertyChanging("InvariantStringValue");
 					this.m_InvariantStringValue = value;
@@ -242,7 +242,7 @@ namespace Ifc4
 			set
 			{
                 double newValue;
-                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out newValue))
+                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out newValue))
 				{
 					this.RaisePropertyChanging("InvariantStringValue");
 					this.m_InvariantStringValue = value;
@@ -372,7 +372,7 @@ namespace Ifc4
 			set
 			{
                 double newValue;
-                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out newValue))
+                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out newValue))
 				{
 					this.RaisePropertyChanging("InvariantStringValue");
 					this.m_InvariantStringValue = value;
@@ -1072,7 +1072,7 @@ namespace Ifc4
 			set
 			{
                 double newValue;
-                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out newValue))
+                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out newValue))
 				{
 					this.RaisePropertyChanging("InvariantStringValue");
 					this.m_InvariantStringValue = value;

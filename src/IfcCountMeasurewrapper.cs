@@ -209,7 +209,7 @@ namespace Ifc4
 				if (this.m_InvariantStringValue != value)
 				{
 					double va;
-					if (double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out va))
+					if (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out va))
 					{
 						this.RaisePropertyChanging("InvariantStringValue");
 						this.m_InvariantStringValue = value;

@@ -118,7 +118,7 @@ namespace Ifc4
 			set
 			{
 				double tmpValue;
-				if (this.m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out tmpValue))
+				if (this.m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out tmpValue))
 				{
 					this.RaisePropertyChanging("InvariantStringValue");
 					this.m_InvariantStringValue = value;

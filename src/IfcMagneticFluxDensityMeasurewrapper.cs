@@ -122,10 +122,10 @@ namespace Ifc4
 			set 
 			{
 				double tmpInvariantStringValue;
-				// Parsing uses NumberStyles.Number, so signs, '.', ',' grouping and surrounding
-				// spaces are allowed but exponents are not. Failed parses are ignored without any
+				// Parsing uses NumberStyles.Number and AllowExponent, so signs, '.', ',' grouping,
+				// surrounding spaces and exponents are allowed. Failed parses are ignored without any
 				// notification. Repeating the last accepted text is also skipped.
-				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out tmpInvariantStringValue)) 
+				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out tmpInvariantStringValue)) 
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					m_InvariantStringValue = value;

@@ -104,7 +104,7 @@ namespace Ifc4
 			set
 			{
 				double oValue;
-				if (m_InvariantStringValue != value && double.TryParse( value, System.Globalization.NumberStyles.Number, CultureInfo.InvariantCulture, out oValue ))
+				if (m_InvariantStringValue != value && double.TryParse( value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out oValue ))
 				{
 					RaisePropertyChanging( "InvariantStringValue" );
 					m_InvariantStringValue = value;

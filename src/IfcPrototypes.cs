@@ -227,7 +227,7 @@ namespace Ifc4
             set
             {
                 double tryParseResult;
-                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out tryParseResult))
+                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out tryParseResult))
                 {
                     RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
@@ -348,7 +348,7 @@ namespace Ifc4
             set
             {
                 double tryParseResult;
-                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out tryParseResult))
+                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out tryParseResult))
                 {
                     RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
@@ -469,7 +469,7 @@ namespace Ifc4
             set
             {
                 double tryParseResult;
-                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out tryParseResult))
+                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out tryParseResult))
                 {
                     RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;

@@ -102,7 +102,7 @@ namespace Ifc4
             }
             set {
                 double invariantDoubleValue;
-                if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out invariantDoubleValue))
+                if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out invariantDoubleValue))
                 {
                     RaisePropertyChanging("InvariantStringValue");
                     m_InvariantStringValue = value;

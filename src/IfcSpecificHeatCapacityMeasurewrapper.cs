@@ -107,7 +107,7 @@ namespace Ifc4
 			}
 			set {
 				if (((this.m_InvariantStringValue != value) 
-							&& Double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out var wrappee))) {
+							&& Double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out var wrappee))) {
 					this.RaisePropertyChanging("InvariantStringValue");
 					this.m_InvariantStringValue = value;
 					this.RaisePropertyChanged("InvariantStringValue");

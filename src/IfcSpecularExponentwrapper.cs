@@ -95,7 +95,7 @@ namespace Ifc4 {
             set {
                 double val;
                 if ((((this.m_InvariantStringValue != value) 
-                            && double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out val)) 
+                            && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out val)) 
                             == true)) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;

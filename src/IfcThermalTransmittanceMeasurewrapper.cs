@@ -108,7 +108,7 @@ namespace Ifc4
                 if ((this.m_InvariantStringValue != value))
                 {
                     double newValue;
-                    if (double.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out newValue))
+                    if (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out newValue))
                     {
                         this.RaisePropertyChanging("InvariantStringValue");
                         this.m_InvariantStringValue = value;

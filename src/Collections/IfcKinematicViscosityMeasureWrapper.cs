@@ -120,10 +120,10 @@ namespace Ifc4
 			set 
 			{
 				double tmpInvariantStringValue;
-				// Only text that parses under NumberStyles.Number is taken. Exponent forms are
-				// rejected, and rejected input leaves Value unchanged with no events raised. The
+				// Only text that parses under NumberStyles.Number or with an exponent is taken.
+				// Rejected input leaves Value unchanged with no events raised. The
 				// same text as the last accepted one is skipped even if Value was changed since.
-				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out tmpInvariantStringValue)) 
+				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out tmpInvariantStringValue)) 
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					m_InvariantStringValue = value;

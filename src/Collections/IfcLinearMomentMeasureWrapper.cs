@@ -120,10 +120,10 @@ namespace Ifc4
 			set 
 			{
 				double tmpInvariantStringValue;
-				// NumberStyles.Number permits sign, decimal point, grouping and whitespace, but no
-				// exponent. A parse failure changes nothing and raises no events. The string last
+				// NumberStyles.Number with AllowExponent permits sign, decimal point, grouping,
+				// whitespace and an exponent. A parse failure changes nothing and raises no events. The string last
 				// accepted is what the guard compares against.
-				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out tmpInvariantStringValue)) 
+				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out tmpInvariantStringValue)) 
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					m_InvariantStringValue = value;

@@ -120,10 +120,10 @@ namespace Ifc4
 			set 
 			{
 				double tmpInvariantStringValue;
-				// Only NumberStyles.Number input parses, so exponent forms fail. Failing text is
+				// NumberStyles.Number input, with an exponent allowed, parses. Failing text is
 				// ignored silently and Value keeps its previous number. A repeat of the last
 				// accepted text is skipped.
-				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out tmpInvariantStringValue)) 
+				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out tmpInvariantStringValue)) 
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					m_InvariantStringValue = value;

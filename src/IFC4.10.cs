@@ -55,10 +55,10 @@ namespace Ifc4 {
                 return this.m_PathField;
             }
             set {
-                // The flag is set only when the value actually changes. On a fresh object,
-                // assigning the enum's default value leaves TextPathSpecified false, so the
-                // attribute is not written. Set TextPathSpecified explicitly in that case.
-                if ((this.m_PathField.Equals(value) != true)) {
+                // The flag is set when the value changes or is not yet specified. On a fresh object,
+                // assigning the enum's default value sets TextPathSpecified, so the
+                // attribute is written.
+                if ((this.m_PathField.Equals(value) != true) || !this.m_PathFieldSpecified) {
                     // The change events carry "Path", the XML attribute name, not "TextPath".
                     // Listeners that filter by property name must match "Path".
                     this.RaisePropertyChanging("Path");
@@ -482,9 +482,8 @@ namespace Ifc4 {
             }
             set {
                 // Enum Equals is value comparison. Setting the default member on a fresh object
-                // changes nothing and leaves PredefinedTypeSpecified false, so it is not written
-                // unless the flag is set by hand.
-                if ((this.m_PredefinedTypeField.Equals(value) != true)) {
+                // changes no value but sets PredefinedTypeSpecified, so it is written.
+                if ((this.m_PredefinedTypeField.Equals(value) != true) || !this.m_PredefinedTypeFieldSpecified) {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
@@ -533,8 +532,8 @@ namespace Ifc4 {
             }
             set {
                 // Same rule as IfcTransformer. An unchanged value, including the default on a new
-                // object, does not mark the attribute as specified.
-                if ((this.m_PredefinedTypeField.Equals(value) != true)) {
+                // object, marks the attribute as specified if it was not yet.
+                if ((this.m_PredefinedTypeField.Equals(value) != true) || !this.m_PredefinedTypeFieldSpecified) {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
@@ -577,9 +576,9 @@ namespace Ifc4 {
                 return this.m_PredefinedTypeField;
             }
             set {
-                // An unchanged value, including the default on a new object, does not mark the
-                // attribute as specified.
-                if ((this.m_PredefinedTypeField.Equals(value) != true)) {
+                // An unchanged value, including the default on a new object, marks the
+                // attribute as specified if it was not yet.
+                if ((this.m_PredefinedTypeField.Equals(value) != true) || !this.m_PredefinedTypeFieldSpecified) {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
@@ -635,11 +634,11 @@ namespace Ifc4 {
                 return this.m_BottomXDimField;
             }
             set {
-                // This is plain != on doubles. Assigning 0.0 to a fresh object leaves
-                // BottomXDimSpecified false and omits the attribute. Assigning NaN always counts
+                // This is plain != on doubles. Assigning 0.0 to a fresh object sets
+                // BottomXDimSpecified and writes the attribute. Assigning NaN always counts
                 // as a change, because NaN != NaN, so it raises events and marks the attribute
                 // specified every time.
-                if ((this.m_BottomXDimField != value)) {
+                if ((this.m_BottomXDimField != value) || !this.m_BottomXDimFieldSpecified) {
                     this.RaisePropertyChanging("BottomXDim");
                     this.m_BottomXDimField = value;
                     this.RaisePropertyChanged("BottomXDim");
@@ -671,8 +670,8 @@ namespace Ifc4 {
                 return this.m_TopXDimField;
             }
             set {
-                // Same rule as BottomXDim. A first assignment of 0.0 is not marked specified.
-                if ((this.m_TopXDimField != value)) {
+                // Same rule as BottomXDim. A first assignment of 0.0 is marked specified.
+                if ((this.m_TopXDimField != value) || !this.m_TopXDimFieldSpecified) {
                     this.RaisePropertyChanging("TopXDim");
                     this.m_TopXDimField = value;
                     this.RaisePropertyChanged("TopXDim");
@@ -703,8 +702,8 @@ namespace Ifc4 {
                 return this.m_YDimField;
             }
             set {
-                // Same rule as BottomXDim. A first assignment of 0.0 is not marked specified.
-                if ((this.m_YDimField != value)) {
+                // Same rule as BottomXDim. A first assignment of 0.0 is marked specified.
+                if ((this.m_YDimField != value) || !this.m_YDimFieldSpecified) {
                     this.RaisePropertyChanging("YDim");
                     this.m_YDimField = value;
                     this.RaisePropertyChanged("YDim");
@@ -735,9 +734,9 @@ namespace Ifc4 {
                 return this.m_TopXOffsetField;
             }
             set {
-                // Same rule as BottomXDim. A zero offset on a fresh object is not written unless
+                // Same rule as BottomXDim. A zero offset set on a fresh object is written, as
                 // TopXOffsetSpecified is set to true.
-                if ((this.m_TopXOffsetField != value)) {
+                if ((this.m_TopXOffsetField != value) || !this.m_TopXOffsetFieldSpecified) {
                     this.RaisePropertyChanging("TopXOffset");
                     this.m_TopXOffsetField = value;
                     this.RaisePropertyChanged("TopXOffset");
@@ -861,9 +860,9 @@ namespace Ifc4 {
                 return this.m_PredefinedTypeField;
             }
             set {
-                // An unchanged value, including the default on a new object, does not mark the
-                // attribute as specified, so it is not written.
-                if ((this.m_PredefinedTypeField.Equals(value) != true)) {
+                // An unchanged value, including the default on a new object, marks the
+                // attribute as specified if it was not yet, so it is written.
+                if ((this.m_PredefinedTypeField.Equals(value) != true) || !this.m_PredefinedTypeFieldSpecified) {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");

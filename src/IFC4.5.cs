@@ -163,7 +163,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_FactorField != value))
+                if ((this.m_FactorField != value) || !this.m_FactorFieldSpecified)
                 {
                     this.RaisePropertyChanging("Factor");
                     this.m_FactorField = value;
@@ -385,7 +385,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_IsMilestoneField.Equals(value) != true))
+                if ((this.m_IsMilestoneField.Equals(value) != true) || !this.m_IsMilestoneFieldSpecified)
                 {
                     this.RaisePropertyChanging("IsMilestone");
                     this.m_IsMilestoneField = value;
@@ -424,7 +424,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_PriorityField.Equals(value) != true))
+                if ((this.m_PriorityField.Equals(value) != true) || !this.m_PriorityFieldSpecified)
                 {
                     this.RaisePropertyChanging("Priority");
                     this.m_PriorityField = value;
@@ -463,7 +463,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_PredefinedTypeField.Equals(value) != true))
+                if ((this.m_PredefinedTypeField.Equals(value) != true) || !this.m_PredefinedTypeFieldSpecified)
                 {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
@@ -558,7 +558,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_DurationTypeField.Equals(value) != true))
+                if ((this.m_DurationTypeField.Equals(value) != true) || !this.m_DurationTypeFieldSpecified)
                 {
                     this.RaisePropertyChanging("DurationType");
                     this.m_DurationTypeField = value;
@@ -768,7 +768,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_IsCriticalField.Equals(value) != true))
+                if ((this.m_IsCriticalField.Equals(value) != true) || !this.m_IsCriticalFieldSpecified)
                 {
                     this.RaisePropertyChanging("IsCritical");
                     this.m_IsCriticalField = value;
@@ -902,7 +902,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_CompletionField != value))
+                if ((this.m_CompletionField != value) || !this.m_CompletionFieldSpecified)
                 {
                     this.RaisePropertyChanging("Completion");
                     this.m_CompletionField = value;
@@ -957,7 +957,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_PredefinedTypeField.Equals(value) != true))
+                if ((this.m_PredefinedTypeField.Equals(value) != true) || !this.m_PredefinedTypeFieldSpecified)
                 {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;

@@ -157,7 +157,7 @@ namespace Ifc4 {
                 return this.m_PredefinedTypeField;
             }
             set {
-                if ((this.m_PredefinedTypeField != value)) {
+                if ((this.m_PredefinedTypeField != value) || !this.m_PredefinedTypeFieldSpecified) {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
@@ -233,7 +233,7 @@ namespace Ifc4
                 return this.m_OperationTypeField;
             }
             set {
-                if ((this.m_OperationTypeField != value)) {
+                if ((this.m_OperationTypeField != value) || !this.m_OperationTypeFieldSpecified) {
                     this.RaisePropertyChanging("OperationType");
                     this.m_OperationTypeField = value;
                     this.RaisePropertyChanged("OperationType");
@@ -264,7 +264,7 @@ namespace Ifc4
                 return this.m_PanelPositionField;
             }
             set {
-                if ((this.m_PanelPositionField != value)) {
+                if ((this.m_PanelPositionField != value) || !this.m_PanelPositionFieldSpecified) {
                     this.RaisePropertyChanging("PanelPosition");
                     this.m_PanelPositionField = value;
                     this.RaisePropertyChanged("PanelPosition");
@@ -295,7 +295,7 @@ namespace Ifc4
                 return this.m_FrameDepthField;
             }
             set {
-                if ((this.m_FrameDepthField != value)) {
+                if ((this.m_FrameDepthField != value) || !this.m_FrameDepthFieldSpecified) {
                     this.RaisePropertyChanging("FrameDepth");
                     this.m_FrameDepthField = value;
                     this.RaisePropertyChanged("FrameDepth");
@@ -326,7 +326,7 @@ namespace Ifc4
                 return this.m_FrameThicknessField;
             }
             set {
-                if ((this.m_FrameThicknessField != value)) {
+                if ((this.m_FrameThicknessField != value) || !this.m_FrameThicknessFieldSpecified) {
                     this.RaisePropertyChanging("FrameThickness");
                     this.m_FrameThicknessField = value;
                     this.RaisePropertyChanged("FrameThickness");
@@ -383,7 +383,7 @@ namespace Ifc4
                 return this.m_PredefinedTypeField;
             }
             set {
-                if ((this.m_PredefinedTypeField != value)) {
+                if ((this.m_PredefinedTypeField != value) || !this.m_PredefinedTypeFieldSpecified) {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
@@ -508,7 +508,7 @@ namespace Ifc4
                 return this.m_PredefinedTypeField;
             }
             set {
-                if ((this.m_PredefinedTypeField != value)) {
+                if ((this.m_PredefinedTypeField != value) || !this.m_PredefinedTypeFieldSpecified) {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
@@ -539,7 +539,7 @@ namespace Ifc4
                 return this.m_ConstructionTypeField;
             }
             set {
-                if ((this.m_ConstructionTypeField != value)) {
+                if ((this.m_ConstructionTypeField != value) || !this.m_ConstructionTypeFieldSpecified) {
                     this.RaisePropertyChanging("ConstructionType");
                     this.m_ConstructionTypeField = value;
                     this.RaisePropertyChanged("ConstructionType");
@@ -588,7 +588,7 @@ namespace Ifc4
                 return this.m_PredefinedTypeField;
             }
             set {
-                if ((this.m_PredefinedTypeField != value)) {
+                if ((this.m_PredefinedTypeField != value) || !this.m_PredefinedTypeFieldSpecified) {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
@@ -637,7 +637,7 @@ namespace Ifc4
                 return this.m_PredefinedTypeField;
             }
             set {
-                if ((this.m_PredefinedTypeField != value)) {
+                if ((this.m_PredefinedTypeField != value) || !this.m_PredefinedTypeFieldSpecified) {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
@@ -686,7 +686,7 @@ namespace Ifc4
                 return this.m_PredefinedTypeField;
             }
             set {
-                if ((this.m_PredefinedTypeField != value)) {
+                if ((this.m_PredefinedTypeField != value) || !this.m_PredefinedTypeFieldSpecified) {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
@@ -735,7 +735,7 @@ namespace Ifc4
                 return this.m_PredefinedTypeField;
             }
             set {
-                if ((this.m_PredefinedTypeField != value)) {
+                if ((this.m_PredefinedTypeField != value) || !this.m_PredefinedTypeFieldSpecified) {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
@@ -784,7 +784,7 @@ namespace Ifc4
                 return this.m_PredefinedTypeField;
             }
             set {
-                if ((this.m_PredefinedTypeField != value)) {
+                if ((this.m_PredefinedTypeField != value) || !this.m_PredefinedTypeFieldSpecified) {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");

@@ -75,7 +75,7 @@ namespace Ifc4
                 return this.m_SequenceTypeField;
             }
             set {
-                if ((this.m_SequenceTypeField != value)) {
+                if ((this.m_SequenceTypeField != value) || !this.m_SequenceTypeFieldSpecified) {
                     this.RaisePropertyChanging("SequenceType");
                     this.m_SequenceTypeField = value;
                     this.RaisePropertyChanged("SequenceType");
@@ -321,7 +321,7 @@ namespace Ifc4
                 return this.m_PredefinedTypeField;
             }
             set {
-                if ((this.m_PredefinedTypeField != value)) {
+                if ((this.m_PredefinedTypeField != value) || !this.m_PredefinedTypeFieldSpecified) {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
@@ -422,7 +422,7 @@ namespace Ifc4
                 return this.m_PhysicalOrVirtualBoundaryField;
             }
             set {
-                if ((this.m_PhysicalOrVirtualBoundaryField != value)) {
+                if ((this.m_PhysicalOrVirtualBoundaryField != value) || !this.m_PhysicalOrVirtualBoundaryFieldSpecified) {
                     this.RaisePropertyChanging("PhysicalOrVirtualBoundary");
                     this.m_PhysicalOrVirtualBoundaryField = value;
                     this.RaisePropertyChanged("PhysicalOrVirtualBoundary");
@@ -453,7 +453,7 @@ namespace Ifc4
                 return this.m_InternalOrExternalBoundaryField;
             }
             set {
-                if ((this.m_InternalOrExternalBoundaryField != value)) {
+                if ((this.m_InternalOrExternalBoundaryField != value) || !this.m_InternalOrExternalBoundaryFieldSpecified) {
                     this.RaisePropertyChanging("InternalOrExternalBoundary");
                     this.m_InternalOrExternalBoundaryField = value;
                     this.RaisePropertyChanged("InternalOrExternalBoundary");

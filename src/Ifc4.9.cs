@@ -37,7 +37,7 @@ namespace Ifc4
             }
             set
             {
-                if (m_DisplacementXField != value)
+                if (m_DisplacementXField != value || !m_DisplacementXFieldSpecified)
                 {
                     RaisePropertyChanging("DisplacementX");
                     this.m_DisplacementXField = value;
@@ -76,7 +76,7 @@ namespace Ifc4
             }
             set
             {
-                if (m_DisplacementYField != value)
+                if (m_DisplacementYField != value || !m_DisplacementYFieldSpecified)
                 {
                     RaisePropertyChanging("DisplacementY");
                     this.m_DisplacementYField = value;
@@ -115,7 +115,7 @@ namespace Ifc4
             }
             set
             {
-                if (m_DisplacementZField != value)
+                if (m_DisplacementZField != value || !m_DisplacementZFieldSpecified)
                 {
                     RaisePropertyChanging("DisplacementZ");
                     this.m_DisplacementZField = value;
@@ -154,7 +154,7 @@ namespace Ifc4
             }
             set
             {
-                if (m_RotationalDisplacementRXField != value)
+                if (m_RotationalDisplacementRXField != value || !m_RotationalDisplacementRXFieldSpecified)
                 {
                     RaisePropertyChanging("RotationalDisplacementRX");
                     this.m_RotationalDisplacementRXField = value;
@@ -193,7 +193,7 @@ namespace Ifc4
             }
             set
             {
-                if (m_RotationalDisplacementRYField != value)
+                if (m_RotationalDisplacementRYField != value || !m_RotationalDisplacementRYFieldSpecified)
                 {
                     RaisePropertyChanging("RotationalDisplacementRY");
                     this.m_RotationalDisplacementRYField = value;
@@ -232,7 +232,7 @@ namespace Ifc4
             }
             set
             {
-                if (m_RotationalDisplacementRZField != value)
+                if (m_RotationalDisplacementRZField != value || !m_RotationalDisplacementRZFieldSpecified)
                 {
                     RaisePropertyChanging("RotationalDisplacementRZ");
                     this.m_RotationalDisplacementRZField = value;
@@ -286,7 +286,7 @@ namespace Ifc4
             }
             set
             {
-                if (m_DistortionField != value)
+                if (m_DistortionField != value || !m_DistortionFieldSpecified)
                 {
                     RaisePropertyChanging("Distortion");
                     this.m_DistortionField = value;
@@ -351,7 +351,7 @@ namespace Ifc4
             }
             set
             {
-                if (m_ForceXField != value)
+                if (m_ForceXField != value || !m_ForceXFieldSpecified)
                 {
                     RaisePropertyChanging("ForceX");
                     this.m_ForceXField = value;
@@ -390,7 +390,7 @@ namespace Ifc4
             }
             set
             {
-                if (m_ForceYField != value)
+                if (m_ForceYField != value || !m_ForceYFieldSpecified)
                 {
                     RaisePropertyChanging("ForceY");
                     this.m_ForceYField = value;
@@ -429,7 +429,7 @@ namespace Ifc4
             }
             set
             {
-                if (m_ForceZField != value)
+                if (m_ForceZField != value || !m_ForceZFieldSpecified)
                 {
                     RaisePropertyChanging("ForceZ");
                     this.m_ForceZField = value;
@@ -468,7 +468,7 @@ namespace Ifc4
             }
             set
             {
-                if (m_MomentXField != value)
+                if (m_MomentXField != value || !m_MomentXFieldSpecified)
                 {
                     RaisePropertyChanging("MomentX");
                     this.m_MomentXField = value;
@@ -507,7 +507,7 @@ namespace Ifc4
             }
             set
             {
-                if (m_MomentYField != value)
+                if (m_MomentYField != value || !m_MomentYFieldSpecified)
                 {
                     RaisePropertyChanging("MomentY");
                     this.m_MomentYField = value;
@@ -546,7 +546,7 @@ namespace Ifc4
             }
             set
             {
-                if (m_MomentZField != value)
+                if (m_MomentZField != value || !m_MomentZFieldSpecified)
                 {
                     RaisePropertyChanging("MomentZ");
                     this.m_MomentZField = value;
@@ -600,7 +600,7 @@ namespace Ifc4
             }
             set
             {
-                if (m_WarpingMomentField != value)
+                if (m_WarpingMomentField != value || !m_WarpingMomentFieldSpecified)
                 {
                     RaisePropertyChanging("WarpingMoment");
                     this.m_WarpingMomentField = value;
@@ -658,7 +658,7 @@ namespace Ifc4
             }
             set
             {
-                if (m_DeltaTConstantField != value)
+                if (m_DeltaTConstantField != value || !m_DeltaTConstantFieldSpecified)
                 {
                     RaisePropertyChanging("DeltaTConstant");
                     this.m_DeltaTConstantField = value;
@@ -697,7 +697,7 @@ namespace Ifc4
             }
             set
             {
-                if (m_DeltaTYField != value)
+                if (m_DeltaTYField != value || !m_DeltaTYFieldSpecified)
                 {
                     RaisePropertyChanging("DeltaTY");
                     this.m_DeltaTYField = value;
@@ -736,7 +736,7 @@ namespace Ifc4
             }
             set
             {
-                if (m_DeltaTZField != value)
+                if (m_DeltaTZField != value || !m_DeltaTZFieldSpecified)
                 {
                     RaisePropertyChanging("DeltaTZ");
                     this.m_DeltaTZField = value;
@@ -805,7 +805,7 @@ namespace Ifc4
             }
             set
             {
-                if (m_ProjectedOrTrueField != value)
+                if (m_ProjectedOrTrueField != value || !m_ProjectedOrTrueFieldSpecified)
                 {
                     RaisePropertyChanging("ProjectedOrTrue");
                     this.m_ProjectedOrTrueField = value;
@@ -844,7 +844,7 @@ namespace Ifc4
             }
             set
             {
-                if (m_PredefinedTypeField != value)
+                if (m_PredefinedTypeField != value || !m_PredefinedTypeFieldSpecified)
                 {
                     RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;

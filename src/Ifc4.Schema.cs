@@ -182,7 +182,7 @@ namespace Ifc4 {
                 return this.m_PriorityField;
             }
             set {
-                if ((this.m_PriorityField != value)) {
+                if ((this.m_PriorityField != value) || !this.m_PriorityFieldSpecified) {
                     this.RaisePropertyChanging("Priority");
                     this.m_PriorityField = value;
                     this.RaisePropertyChanged("Priority");
@@ -709,7 +709,7 @@ namespace Ifc4 {
                 return this.m_BenchmarkField;
             }
             set {
-                if ((this.m_BenchmarkField != value)) {
+                if ((this.m_BenchmarkField != value) || !this.m_BenchmarkFieldSpecified) {
                     this.RaisePropertyChanging("Benchmark");
                     this.m_BenchmarkField = value;
                     this.RaisePropertyChanged("Benchmark");

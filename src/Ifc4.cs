@@ -353,7 +353,7 @@ namespace Ifc4
 			}
 			set
 			{
-				if ((this.m_ProfileTypeField != value))
+				if ((this.m_ProfileTypeField != value) || !this.m_ProfileTypeFieldSpecified)
 				{
 					this.RaisePropertyChanging("ProfileType");
 					this.m_ProfileTypeField = value;

@@ -26,7 +26,7 @@ namespace Ifc4 {
                 return this.m_RoleField;
             }
             set {
-                if ((this.m_RoleField.Equals(value) != true)) {
+                if ((this.m_RoleField.Equals(value) != true) || !this.m_RoleFieldSpecified) {
                     this.RaisePropertyChanging("Role");
                     this.m_RoleField = value;
                     this.RaisePropertyChanged("Role");

@@ -9,9 +9,9 @@ namespace Ifc4 {
         
         /// <summary>
         /// As the first member this is value 0, the default of IfcActuatorType.PredefinedType.
-        /// Assigning it to a fresh instance leaves PredefinedTypeSpecified false, because the
-        /// setter only marks the value as specified when it changes, so the attribute is not
-        /// written.
+        /// Assigning it to a fresh instance sets PredefinedTypeSpecified, because the setter
+        /// marks the value as specified when it changes or is not yet specified, so the
+        /// attribute is written.
         /// </summary>
         [Ifc4.Attributes.CustomDisplayName("ENUM_IFCACTUATORTYPEENUM_VALUE_ELECTRICACTUATOR_DisplayName", "ELECTRICACTUATOR")]
         ELECTRICACTUATOR,

@@ -27,7 +27,7 @@ namespace Ifc4
                 return m_PurposeField;
             }
             set {
-                if ((m_PurposeField != value)) {
+                if ((m_PurposeField != value) || !m_PurposeFieldSpecified) {
                     RaisePropertyChanging("Purpose");
                     m_PurposeField = value;
                     RaisePropertyChanged("Purpose");

@@ -188,7 +188,7 @@ namespace Ifc4
                 return m_ArithmeticOperatorField;
             }
             set {
-                if ((m_ArithmeticOperatorField != value)) {
+                if ((m_ArithmeticOperatorField != value) || !m_ArithmeticOperatorFieldSpecified) {
                     RaisePropertyChanging("ArithmeticOperator");
                     m_ArithmeticOperatorField = value;
                     RaisePropertyChanged("ArithmeticOperator");

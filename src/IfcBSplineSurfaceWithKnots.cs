@@ -126,7 +126,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_KnotSpecField != value))
+                if ((this.m_KnotSpecField != value) || !this.m_KnotSpecFieldSpecified)
                 {
                     this.RaisePropertyChanging("KnotSpec");
                     this.m_KnotSpecField = value;

@@ -43,7 +43,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_XLengthField != value))
+                if ((this.m_XLengthField != value) || !this.m_XLengthFieldSpecified)
                 {
                     this.RaisePropertyChanging("XLength");
                     this.m_XLengthField = value;
@@ -82,7 +82,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_YLengthField != value))
+                if ((this.m_YLengthField != value) || !this.m_YLengthFieldSpecified)
                 {
                     this.RaisePropertyChanging("YLength");
                     this.m_YLengthField = value;
@@ -121,7 +121,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_ZLengthField != value))
+                if ((this.m_ZLengthField != value) || !this.m_ZLengthFieldSpecified)
                 {
                     this.RaisePropertyChanging("ZLength");
                     this.m_ZLengthField = value;

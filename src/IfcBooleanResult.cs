@@ -76,7 +76,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_OperatorField != value))
+                if ((this.m_OperatorField != value) || !this.m_OperatorFieldSpecified)
                 {
                     this.RaisePropertyChanging("Operator");
                     this.m_OperatorField = value;

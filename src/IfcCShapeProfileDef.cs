@@ -49,7 +49,7 @@ namespace Ifc4
 			}
 			set
 			{
-				if ((this.m_DepthField != value))
+				if ((this.m_DepthField != value) || !this.m_DepthFieldSpecified)
 				{
 					this.RaisePropertyChanging("Depth");
 
@@ -93,7 +93,7 @@ namespace Ifc4
 			}
 			set
 			{
-				if ((this.m_WidthField != value))
+				if ((this.m_WidthField != value) || !this.m_WidthFieldSpecified)
 				{
 					this.RaisePropertyChanging("Width");
 
@@ -137,7 +137,7 @@ namespace Ifc4
 			}
 			set
 			{
-				if ((this.m_WallThicknessField != value))
+				if ((this.m_WallThicknessField != value) || !this.m_WallThicknessFieldSpecified)
 				{
 					this.RaisePropertyChanging("WallThickness");
 
@@ -181,7 +181,7 @@ namespace Ifc4
 			}
 			set
 			{
-				if ((this.m_GirthField != value))
+				if ((this.m_GirthField != value) || !this.m_GirthFieldSpecified)
 				{
 					this.RaisePropertyChanging("Girth");
 
@@ -225,7 +225,7 @@ namespace Ifc4
 			}
 			set
 			{
-				if ((this.m_InternalFilletRadiusField != value))
+				if ((this.m_InternalFilletRadiusField != value) || !this.m_InternalFilletRadiusFieldSpecified)
 				{
 					this.RaisePropertyChanging("InternalFilletRadius");
 

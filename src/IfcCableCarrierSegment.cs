@@ -33,7 +33,7 @@ namespace Ifc4
 			}
 			set
 			{
-				if ((this.m_PredefinedTypeField.Equals(value) != true))
+				if ((this.m_PredefinedTypeField.Equals(value) != true) || !this.m_PredefinedTypeFieldSpecified)
 				{
 					this.RaisePropertyChanging("PredefinedType");
 

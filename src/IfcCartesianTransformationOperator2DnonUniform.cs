@@ -21,7 +21,7 @@ namespace Ifc4 {
                 return this.m_Scale2Field;
             }
             set {
-                if ((this.m_Scale2Field != value)) {
+                if ((this.m_Scale2Field != value) || !this.m_Scale2FieldSpecified) {
                     this.RaisePropertyChanging("Scale2");
                     this.m_Scale2Field = value;
                     this.RaisePropertyChanged("Scale2");

@@ -25,7 +25,7 @@ namespace Ifc4 {
                 return this.m_Scale2Field;
             }
             set {
-                if ((this.m_Scale2Field != value)) {
+                if ((this.m_Scale2Field != value) || !this.m_Scale2FieldSpecified) {
                     this.RaisePropertyChanging("Scale2");
                     this.m_Scale2Field = value;
                     this.RaisePropertyChanged("Scale2");
@@ -56,7 +56,7 @@ namespace Ifc4 {
                 return this.m_Scale3Field;
             }
             set {
-                if ((this.m_Scale3Field != value)) {
+                if ((this.m_Scale3Field != value) || !this.m_Scale3FieldSpecified) {
                     this.RaisePropertyChanging("Scale3");
                     this.m_Scale3Field = value;
                     this.RaisePropertyChanged("Scale3");

@@ -21,7 +21,7 @@ namespace Ifc4 {
                 return this.m_ThicknessField;
             }
             set {
-                if ((this.m_ThicknessField != value)) {
+                if ((this.m_ThicknessField != value) || !this.m_ThicknessFieldSpecified) {
                     this.RaisePropertyChanging("Thickness");
                     this.m_ThicknessField = value;
                     this.RaisePropertyChanged("Thickness");

@@ -21,7 +21,7 @@ namespace Ifc4 {
                 return this.m_RadiusField;
             }
             set {
-                if ((this.m_RadiusField != value)) {
+                if ((this.m_RadiusField != value) || !this.m_RadiusFieldSpecified) {
                     this.RaisePropertyChanging("Radius");
                     this.m_RadiusField = value;
                     this.RaisePropertyChanged("Radius");

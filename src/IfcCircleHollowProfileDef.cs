@@ -21,7 +21,7 @@ namespace Ifc4 {
                 return this.m_WallThicknessField;
             }
             set {
-                if ((this.m_WallThicknessField != value)) {
+                if ((this.m_WallThicknessField != value) || !this.m_WallThicknessFieldSpecified) {
                     this.RaisePropertyChanging("WallThickness");
                     this.m_WallThicknessField = value;
                     this.RaisePropertyChanged("WallThickness");

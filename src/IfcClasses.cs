@@ -35,7 +35,7 @@ namespace Ifc4 {
 				return this.m_PredefinedTypeField;
 			}
 			set {
-				if ((this.m_PredefinedTypeField != value)) 
+				if ((this.m_PredefinedTypeField != value) || !this.m_PredefinedTypeFieldSpecified) 
 				{
 					this.RaisePropertyChanging("PredefinedType");
 					
@@ -91,7 +91,7 @@ namespace Ifc4 {
 				return this.m_PredefinedTypeField;
 			}
 			set {
-				if ((this.m_PredefinedTypeField != value)) 
+				if ((this.m_PredefinedTypeField != value) || !this.m_PredefinedTypeFieldSpecified) 
 				{
 					this.RaisePropertyChanging("PredefinedType");
 					
@@ -171,7 +171,7 @@ namespace Ifc4 {
 				return this.m_PredefinedTypeField;
 			}
 			set {
-				if ((this.m_PredefinedTypeField != value)) 
+				if ((this.m_PredefinedTypeField != value) || !this.m_PredefinedTypeFieldSpecified) 
 				{
 					this.RaisePropertyChanging("PredefinedType");
 					
@@ -210,7 +210,7 @@ namespace Ifc4 {
 				return this.m_EventTriggerTypeField;
 			}
 			set {
-				if ((this.m_EventTriggerTypeField != value)) 
+				if ((this.m_EventTriggerTypeField != value) || !this.m_EventTriggerTypeFieldSpecified) 
 				{
 					this.RaisePropertyChanging("EventTriggerType");
 					
@@ -453,7 +453,7 @@ namespace Ifc4 {
 				return this.m_PredefinedTypeField;
 			}
 			set {
-				if ((this.m_PredefinedTypeField != value)) 
+				if ((this.m_PredefinedTypeField != value) || !this.m_PredefinedTypeFieldSpecified) 
 				{
 					this.RaisePropertyChanging("PredefinedType");
 					
@@ -492,7 +492,7 @@ namespace Ifc4 {
 				return this.m_EventTriggerTypeField;
 			}
 			set {
-				if ((this.m_EventTriggerTypeField != value)) 
+				if ((this.m_EventTriggerTypeField != value) || !this.m_EventTriggerTypeFieldSpecified) 
 				{
 					this.RaisePropertyChanging("EventTriggerType");
 					

@@ -79,7 +79,7 @@ namespace Ifc4 {
                 return this.m_TemplateTypeField;
             }
             set {
-                if ((this.m_TemplateTypeField != value)) {
+                if ((this.m_TemplateTypeField != value) || !this.m_TemplateTypeFieldSpecified) {
                     this.RaisePropertyChanging("TemplateType");
                     this.m_TemplateTypeField = value;
                     this.RaisePropertyChanged("TemplateType");

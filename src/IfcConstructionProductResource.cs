@@ -26,7 +26,7 @@ namespace Ifc4
             }
             set
             {
-                if ((m_PredefinedTypeField != value)) 
+                if ((m_PredefinedTypeField != value) || !m_PredefinedTypeFieldSpecified) 
 				{
 					this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;

@@ -71,7 +71,7 @@ namespace Ifc4
 			}
 			set
 			{
-				if ((this.m_ImplicitOuterField != value))
+				if ((this.m_ImplicitOuterField != value) || !this.m_ImplicitOuterFieldSpecified)
 				{
 					this.RaisePropertyChanging("ImplicitOuter");
 					this.m_ImplicitOuterField = value;

@@ -30,7 +30,7 @@ namespace Ifc4
 			}
 			set
 			{
-				if ((this.m_RadiusField != value))
+				if ((this.m_RadiusField != value) || !this.m_RadiusFieldSpecified)
 				{
 					this.RaisePropertyChanging("Radius");
 					this.m_RadiusField = value;

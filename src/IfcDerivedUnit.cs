@@ -42,7 +42,7 @@ namespace Ifc4
                 return this.m_UnitTypeField;
             }
             set {
-                if ((this.m_UnitTypeField != value)) {
+                if ((this.m_UnitTypeField != value) || !this.m_UnitTypeFieldSpecified) {
                     this.RaisePropertyChanging("UnitType");
                     this.m_UnitTypeField = value;
                     this.RaisePropertyChanged("UnitType");

@@ -42,7 +42,7 @@ namespace Ifc4
                 return this.m_ExponentField;
             }
             set {
-                if ((this.m_ExponentField != value)) {
+                if ((this.m_ExponentField != value) || !this.m_ExponentFieldSpecified) {
                     this.RaisePropertyChanging("Exponent");
                     this.m_ExponentField = value;
                     this.RaisePropertyChanged("Exponent");

@@ -102,7 +102,7 @@ namespace Ifc4
 				return this.m_PanelDepthField;
 			}
 			set {
-				if ((this.m_PanelDepthField != value)) {
+				if ((this.m_PanelDepthField != value) || !this.m_PanelDepthFieldSpecified) {
 					this.RaisePropertyChanging("PanelDepth");
 					this.m_PanelDepthField = value;
 					this.RaisePropertyChanged("PanelDepth");
@@ -133,7 +133,7 @@ namespace Ifc4
 				return this.m_PanelOperationField;
 			}
 			set {
-				if ((this.m_PanelOperationField.Equals(value) != true)) {
+				if ((this.m_PanelOperationField.Equals(value) != true) || !this.m_PanelOperationFieldSpecified) {
 					this.RaisePropertyChanging("PanelOperation");
 					this.m_PanelOperationField = value;
 					this.RaisePropertyChanged("PanelOperation");
@@ -164,7 +164,7 @@ namespace Ifc4
 				return this.m_PanelWidthField;
 			}
 			set {
-				if ((this.m_PanelWidthField != value)) {
+				if ((this.m_PanelWidthField != value) || !this.m_PanelWidthFieldSpecified) {
 					this.RaisePropertyChanging("PanelWidth");
 					this.m_PanelWidthField = value;
 					this.RaisePropertyChanged("PanelWidth");
@@ -195,7 +195,7 @@ namespace Ifc4
 				return this.m_PanelPositionField;
 			}
 			set {
-				if ((this.m_PanelPositionField.Equals(value) != true)) {
+				if ((this.m_PanelPositionField.Equals(value) != true) || !this.m_PanelPositionFieldSpecified) {
 					this.RaisePropertyChanging("PanelPosition");
 					this.m_PanelPositionField = value;
 					this.RaisePropertyChanged("PanelPosition");

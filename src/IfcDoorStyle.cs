@@ -58,7 +58,7 @@ namespace Ifc4
 				return this.m_OperationTypeField;
 			}
 			set {
-				if ((this.m_OperationTypeField.Equals(value) != true)) {
+				if ((this.m_OperationTypeField.Equals(value) != true) || !this.m_OperationTypeFieldSpecified) {
 					this.RaisePropertyChanging("OperationType");
 					this.m_OperationTypeField = value;
 					this.RaisePropertyChanged("OperationType");
@@ -89,7 +89,7 @@ namespace Ifc4
 				return this.m_ConstructionTypeField;
 			}
 			set {
-				if ((this.m_ConstructionTypeField.Equals(value) != true)) {
+				if ((this.m_ConstructionTypeField.Equals(value) != true) || !this.m_ConstructionTypeFieldSpecified) {
 					this.RaisePropertyChanging("ConstructionType");
 					this.m_ConstructionTypeField = value;
 					this.RaisePropertyChanged("ConstructionType");
@@ -120,7 +120,7 @@ namespace Ifc4
 				return this.m_ParameterTakesPrecedenceField;
 			}
 			set {
-				if ((this.m_ParameterTakesPrecedenceField.Equals(value) != true)) {
+				if ((this.m_ParameterTakesPrecedenceField.Equals(value) != true) || !this.m_ParameterTakesPrecedenceFieldSpecified) {
 					this.RaisePropertyChanging("ParameterTakesPrecedence");
 					this.m_ParameterTakesPrecedenceField = value;
 					this.RaisePropertyChanged("ParameterTakesPrecedence");
@@ -151,7 +151,7 @@ namespace Ifc4
 				return this.m_SizeableField;
 			}
 			set {
-				if ((this.m_SizeableField.Equals(value) != true)) {
+				if ((this.m_SizeableField.Equals(value) != true) || !this.m_SizeableFieldSpecified) {
 					this.RaisePropertyChanging("Sizeable");
 					this.m_SizeableField = value;
 					this.RaisePropertyChanged("Sizeable");

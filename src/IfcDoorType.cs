@@ -58,7 +58,7 @@ namespace Ifc4
 				return this.m_PredefinedTypeField;
 			}
 			set {
-				if ((this.m_PredefinedTypeField.Equals(value) != true)) {
+				if ((this.m_PredefinedTypeField.Equals(value) != true) || !this.m_PredefinedTypeFieldSpecified) {
 					this.RaisePropertyChanging("PredefinedType");
 					this.m_PredefinedTypeField = value;
 					this.RaisePropertyChanged("PredefinedType");
@@ -89,7 +89,7 @@ namespace Ifc4
 				return this.m_OperationTypeField;
 			}
 			set {
-				if ((this.m_OperationTypeField.Equals(value) != true)) {
+				if ((this.m_OperationTypeField.Equals(value) != true) || !this.m_OperationTypeFieldSpecified) {
 					this.RaisePropertyChanging("OperationType");
 					this.m_OperationTypeField = value;
 					this.RaisePropertyChanged("OperationType");
@@ -120,7 +120,7 @@ namespace Ifc4
 				return this.m_ParameterTakesPrecedenceField;
 			}
 			set {
-				if ((this.m_ParameterTakesPrecedenceField.Equals(value) != true)) {
+				if ((this.m_ParameterTakesPrecedenceField.Equals(value) != true) || !this.m_ParameterTakesPrecedenceFieldSpecified) {
 					this.RaisePropertyChanging("ParameterTakesPrecedence");
 					this.m_ParameterTakesPrecedenceField = value;
 					this.RaisePropertyChanged("ParameterTakesPrecedence");

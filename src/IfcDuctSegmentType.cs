@@ -49,7 +49,7 @@ namespace Ifc4
 				return this.m_PredefinedTypeField;
 			}
 			set {
-				if ((this.m_PredefinedTypeField.Equals(value) != true)) {
+				if ((this.m_PredefinedTypeField.Equals(value) != true) || !this.m_PredefinedTypeFieldSpecified) {
 					this.RaisePropertyChanging("PredefinedType");
 					this.m_PredefinedTypeField = value;
 					this.RaisePropertyChanged("PredefinedType");

@@ -29,12 +29,12 @@ namespace Ifc4
 				return this.m_PredefinedTypeField;
 			}
 			set {
-				// Equal values raise no change events and leave the specified flag untouched.
-				if ((this.m_PredefinedTypeField != value)) {
+				// Equal values raise no change events once the specified flag is set.
+				if ((this.m_PredefinedTypeField != value) || !this.m_PredefinedTypeFieldSpecified) {
 					this.RaisePropertyChanging("PredefinedType");
 					this.m_PredefinedTypeField = value;
 					this.RaisePropertyChanged("PredefinedType");
-					// Setting any new value marks the enum as specified, so it is written to XML
+					// Setting a value marks the enum as specified, so it is written to XML
 					// even when it equals the default; clearing PredefinedTypeSpecified afterwards
 					// suppresses it again.
 					this.m_PredefinedTypeFieldSpecified = true;

@@ -25,7 +25,7 @@ namespace Ifc4
 				return this.m_PredefinedTypeField;
 			}
 			set {
-				if ((this.m_PredefinedTypeField != value)) {
+				if ((this.m_PredefinedTypeField != value) || !this.m_PredefinedTypeFieldSpecified) {
 					this.RaisePropertyChanging("PredefinedType");
 					this.m_PredefinedTypeField = value;
 					this.RaisePropertyChanged("PredefinedType");

@@ -35,7 +35,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_SemiAxis1Field != value))
+                if ((this.m_SemiAxis1Field != value) || !this.m_SemiAxis1FieldSpecified)
                 {
                     this.RaisePropertyChanging("SemiAxis1");
                     this.m_SemiAxis1Field = value;
@@ -74,7 +74,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_SemiAxis2Field != value))
+                if ((this.m_SemiAxis2Field != value) || !this.m_SemiAxis2FieldSpecified)
                 {
                     this.RaisePropertyChanging("SemiAxis2");
                     this.m_SemiAxis2Field = value;

@@ -32,7 +32,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_PredefinedTypeField != value))
+                if ((this.m_PredefinedTypeField != value) || !this.m_PredefinedTypeFieldSpecified)
                 {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;

@@ -55,7 +55,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_DepthField != value))
+                if ((this.m_DepthField != value) || !this.m_DepthFieldSpecified)
                 {
                     this.RaisePropertyChanging("Depth");
                     this.m_DepthField = value;

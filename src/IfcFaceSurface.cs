@@ -37,7 +37,7 @@ namespace Ifc4 {
                 return this.m_SameSenseField;
             }
             set {
-                if ((this.m_SameSenseField != value)) {
+                if ((this.m_SameSenseField != value) || !this.m_SameSenseFieldSpecified) {
                     this.RaisePropertyChanging("SameSense");
                     this.m_SameSenseField = value;
                     this.RaisePropertyChanged("SameSense");

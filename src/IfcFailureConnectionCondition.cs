@@ -52,7 +52,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_TensionFailureXField != value))
+                if ((this.m_TensionFailureXField != value) || !this.m_TensionFailureXFieldSpecified)
                 {
                     this.RaisePropertyChanging("TensionFailureX");
                     this.m_TensionFailureXField = value;
@@ -92,7 +92,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_TensionFailureYField != value))
+                if ((this.m_TensionFailureYField != value) || !this.m_TensionFailureYFieldSpecified)
                 {
                     this.RaisePropertyChanging("TensionFailureY");
                     this.m_TensionFailureYField = value;
@@ -132,7 +132,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_TensionFailureZField != value))
+                if ((this.m_TensionFailureZField != value) || !this.m_TensionFailureZFieldSpecified)
                 {
                     this.RaisePropertyChanging("TensionFailureZ");
                     this.m_TensionFailureZField = value;
@@ -172,7 +172,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_CompressionFailureXField != value))
+                if ((this.m_CompressionFailureXField != value) || !this.m_CompressionFailureXFieldSpecified)
                 {
                     this.RaisePropertyChanging("CompressionFailureX");
                     this.m_CompressionFailureXField = value;
@@ -212,7 +212,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_CompressionFailureYField != value))
+                if ((this.m_CompressionFailureYField != value) || !this.m_CompressionFailureYFieldSpecified)
                 {
                     this.RaisePropertyChanging("CompressionFailureY");
                     this.m_CompressionFailureYField = value;
@@ -252,7 +252,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_CompressionFailureZField != value))
+                if ((this.m_CompressionFailureZField != value) || !this.m_CompressionFailureZFieldSpecified)
                 {
                     this.RaisePropertyChanging("CompressionFailureZ");
                     this.m_CompressionFailureZField = value;

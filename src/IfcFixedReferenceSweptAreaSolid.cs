@@ -74,7 +74,7 @@ namespace Ifc4 {
                 return this.m_StartParamField;
             }
             set {
-                if ((this.m_StartParamField != value)) {
+                if ((this.m_StartParamField != value) || !this.m_StartParamFieldSpecified) {
                     this.RaisePropertyChanging("StartParam");
                     this.m_StartParamField = value;
                     this.RaisePropertyChanged("StartParam");
@@ -108,7 +108,7 @@ namespace Ifc4 {
                 return this.m_EndParamField;
             }
             set {
-                if ((this.m_EndParamField != value)) {
+                if ((this.m_EndParamField != value) || !this.m_EndParamFieldSpecified) {
                     this.RaisePropertyChanging("EndParam");
                     this.m_EndParamField = value;
                     this.RaisePropertyChanged("EndParam");

@@ -100,7 +100,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_CoordinateSpaceDimensionField.Equals(value) != true))
+                if ((this.m_CoordinateSpaceDimensionField.Equals(value) != true) || !this.m_CoordinateSpaceDimensionFieldSpecified)
                 {
                     this.RaisePropertyChanging("CoordinateSpaceDimension");
                     this.m_CoordinateSpaceDimensionField = value;
@@ -139,7 +139,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_PrecisionField != value))
+                if ((this.m_PrecisionField != value) || !this.m_PrecisionFieldSpecified)
                 {
                     this.RaisePropertyChanging("Precision");
                     this.m_PrecisionField = value;

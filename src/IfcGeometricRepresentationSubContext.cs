@@ -38,7 +38,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_TargetScaleField != value))
+                if ((this.m_TargetScaleField != value) || !this.m_TargetScaleFieldSpecified)
                 {
                     this.RaisePropertyChanging("TargetScale");
                     this.m_TargetScaleField = value;
@@ -77,7 +77,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_TargetViewField.Equals(value) != true))
+                if ((this.m_TargetViewField.Equals(value) != true) || !this.m_TargetViewFieldSpecified)
                 {
                     this.RaisePropertyChanging("TargetView");
                     this.m_TargetViewField = value;

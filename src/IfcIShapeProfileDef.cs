@@ -54,7 +54,7 @@ namespace Ifc4 {
                 return this.m_OverallWidthField;
             }
             set {
-                if ((this.m_OverallWidthField != value)) {
+                if ((this.m_OverallWidthField != value) || !this.m_OverallWidthFieldSpecified) {
                     this.RaisePropertyChanging("OverallWidth");
                     this.m_OverallWidthField = value;
                     this.RaisePropertyChanged("OverallWidth");
@@ -88,7 +88,7 @@ namespace Ifc4 {
                 return this.m_OverallDepthField;
             }
             set {
-                if ((this.m_OverallDepthField != value)) {
+                if ((this.m_OverallDepthField != value) || !this.m_OverallDepthFieldSpecified) {
                     this.RaisePropertyChanging("OverallDepth");
                     this.m_OverallDepthField = value;
                     this.RaisePropertyChanged("OverallDepth");
@@ -122,7 +122,7 @@ namespace Ifc4 {
                 return this.m_WebThicknessField;
             }
             set {
-                if ((this.m_WebThicknessField != value)) {
+                if ((this.m_WebThicknessField != value) || !this.m_WebThicknessFieldSpecified) {
                     this.RaisePropertyChanging("WebThickness");
                     this.m_WebThicknessField = value;
                     this.RaisePropertyChanged("WebThickness");
@@ -156,7 +156,7 @@ namespace Ifc4 {
                 return this.m_FlangeThicknessField;
             }
             set {
-                if ((this.m_FlangeThicknessField != value)) {
+                if ((this.m_FlangeThicknessField != value) || !this.m_FlangeThicknessFieldSpecified) {
                     this.RaisePropertyChanging("FlangeThickness");
                     this.m_FlangeThicknessField = value;
                     this.RaisePropertyChanged("FlangeThickness");
@@ -190,7 +190,7 @@ namespace Ifc4 {
                 return this.m_FilletRadiusField;
             }
             set {
-                if ((this.m_FilletRadiusField != value)) {
+                if ((this.m_FilletRadiusField != value) || !this.m_FilletRadiusFieldSpecified) {
                     this.RaisePropertyChanging("FilletRadius");
                     this.m_FilletRadiusField = value;
                     this.RaisePropertyChanged("FilletRadius");
@@ -224,7 +224,7 @@ namespace Ifc4 {
                 return this.m_FlangeEdgeRadiusField;
             }
             set {
-                if ((this.m_FlangeEdgeRadiusField != value)) {
+                if ((this.m_FlangeEdgeRadiusField != value) || !this.m_FlangeEdgeRadiusFieldSpecified) {
                     this.RaisePropertyChanging("FlangeEdgeRadius");
                     this.m_FlangeEdgeRadiusField = value;
                     this.RaisePropertyChanged("FlangeEdgeRadius");
@@ -258,7 +258,7 @@ namespace Ifc4 {
                 return this.m_FlangeSlopeField;
             }
             set {
-                if ((this.m_FlangeSlopeField != value)) {
+                if ((this.m_FlangeSlopeField != value) || !this.m_FlangeSlopeFieldSpecified) {
                     this.RaisePropertyChanging("FlangeSlope");
                     this.m_FlangeSlopeField = value;
                     this.RaisePropertyChanged("FlangeSlope");

@@ -569,7 +569,7 @@ namespace Ifc4
             }
             set
             {
-                if (this.m_ScaleField != value)
+                if (this.m_ScaleField != value || !this.m_ScaleFieldSpecified)
                 {
                     this.RaisePropertyChanging("Scale");
                     this.m_ScaleField = value;
@@ -820,7 +820,7 @@ namespace Ifc4
             }
             set
             {
-                if (this.m_RepeatSField != value)
+                if (this.m_RepeatSField != value || !this.m_RepeatSFieldSpecified)
                 {
                     this.RaisePropertyChanging("RepeatS");
                     this.m_RepeatSField = value;
@@ -859,7 +859,7 @@ namespace Ifc4
             }
             set
             {
-                if (this.m_RepeatTField != value)
+                if (this.m_RepeatTField != value || !this.m_RepeatTFieldSpecified)
                 {
                     this.RaisePropertyChanging("RepeatT");
                     this.m_RepeatTField = value;

@@ -31,7 +31,7 @@ namespace Ifc4
             }
             set
             {
-                if (m_PredefinedTypeField != value)
+                if (m_PredefinedTypeField != value || !m_PredefinedTypeFieldSpecified)
                 {
                     RaisePropertyChanging("PredefinedType");
                     m_PredefinedTypeField = value;

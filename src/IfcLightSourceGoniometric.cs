@@ -79,7 +79,7 @@ namespace Ifc4 {
                 return this.m_ColourTemperatureField;
             }
             set {
-                if ((this.m_ColourTemperatureField != value)) {
+                if ((this.m_ColourTemperatureField != value) || !this.m_ColourTemperatureFieldSpecified) {
                     this.RaisePropertyChanging("ColourTemperature");
                     this.m_ColourTemperatureField = value;
                     this.RaisePropertyChanged("ColourTemperature");
@@ -110,7 +110,7 @@ namespace Ifc4 {
                 return this.m_LuminousFluxField;
             }
             set {
-                if ((this.m_LuminousFluxField != value)) {
+                if ((this.m_LuminousFluxField != value) || !this.m_LuminousFluxFieldSpecified) {
                     this.RaisePropertyChanging("LuminousFlux");
                     this.m_LuminousFluxField = value;
                     this.RaisePropertyChanged("LuminousFlux");
@@ -141,7 +141,7 @@ namespace Ifc4 {
                 return this.m_LightEmissionSourceField;
             }
             set {
-                if ((this.m_LightEmissionSourceField.Equals(value) != true)) {
+                if ((this.m_LightEmissionSourceField.Equals(value) != true) || !this.m_LightEmissionSourceFieldSpecified) {
                     this.RaisePropertyChanging("LightEmissionSource");
                     this.m_LightEmissionSourceField = value;
                     this.RaisePropertyChanged("LightEmissionSource");

@@ -51,7 +51,7 @@ namespace Ifc4 {
                 return this.m_RadiusField;
             }
             set {
-                if ((this.m_RadiusField != value)) {
+                if ((this.m_RadiusField != value) || !this.m_RadiusFieldSpecified) {
                     this.RaisePropertyChanging("Radius");
                     this.m_RadiusField = value;
                     this.RaisePropertyChanged("Radius");
@@ -82,7 +82,7 @@ namespace Ifc4 {
                 return this.m_ConstantAttenuationField;
             }
             set {
-                if ((this.m_ConstantAttenuationField != value)) {
+                if ((this.m_ConstantAttenuationField != value) || !this.m_ConstantAttenuationFieldSpecified) {
                     this.RaisePropertyChanging("ConstantAttenuation");
                     this.m_ConstantAttenuationField = value;
                     this.RaisePropertyChanged("ConstantAttenuation");
@@ -113,7 +113,7 @@ namespace Ifc4 {
                 return this.m_DistanceAttenuationField;
             }
             set {
-                if ((this.m_DistanceAttenuationField != value)) {
+                if ((this.m_DistanceAttenuationField != value) || !this.m_DistanceAttenuationFieldSpecified) {
                     this.RaisePropertyChanging("DistanceAttenuation");
                     this.m_DistanceAttenuationField = value;
                     this.RaisePropertyChanged("DistanceAttenuation");
@@ -144,7 +144,7 @@ namespace Ifc4 {
                 return this.m_QuadricAttenuationField;
             }
             set {
-                if ((this.m_QuadricAttenuationField != value)) {
+                if ((this.m_QuadricAttenuationField != value) || !this.m_QuadricAttenuationFieldSpecified) {
                     this.RaisePropertyChanging("QuadricAttenuation");
                     this.m_QuadricAttenuationField = value;
                     this.RaisePropertyChanged("QuadricAttenuation");

@@ -46,7 +46,7 @@ namespace Ifc4 {
                 return this.m_ConcentrationExponentField;
             }
             set {
-                if ((this.m_ConcentrationExponentField != value)) {
+                if ((this.m_ConcentrationExponentField != value) || !this.m_ConcentrationExponentFieldSpecified) {
                     this.RaisePropertyChanging("ConcentrationExponent");
                     this.m_ConcentrationExponentField = value;
                     this.RaisePropertyChanged("ConcentrationExponent");
@@ -77,7 +77,7 @@ namespace Ifc4 {
                 return this.m_SpreadAngleField;
             }
             set {
-                if ((this.m_SpreadAngleField != value)) {
+                if ((this.m_SpreadAngleField != value) || !this.m_SpreadAngleFieldSpecified) {
                     this.RaisePropertyChanging("SpreadAngle");
                     this.m_SpreadAngleField = value;
                     this.RaisePropertyChanged("SpreadAngle");
@@ -108,7 +108,7 @@ namespace Ifc4 {
                 return this.m_BeamWidthAngleField;
             }
             set {
-                if ((this.m_BeamWidthAngleField != value)) {
+                if ((this.m_BeamWidthAngleField != value) || !this.m_BeamWidthAngleFieldSpecified) {
                     this.RaisePropertyChanging("BeamWidthAngle");
                     this.m_BeamWidthAngleField = value;
                     this.RaisePropertyChanged("BeamWidthAngle");

@@ -41,7 +41,7 @@ namespace Ifc4 {
                 return this.m_EastingsField;
             }
             set {
-                if ((this.m_EastingsField != value)) {
+                if ((this.m_EastingsField != value) || !this.m_EastingsFieldSpecified) {
                     this.RaisePropertyChanging("Eastings");
                     this.m_EastingsField = value;
                     this.RaisePropertyChanged("Eastings");
@@ -72,7 +72,7 @@ namespace Ifc4 {
                 return this.m_NorthingsField;
             }
             set {
-                if ((this.m_NorthingsField != value)) {
+                if ((this.m_NorthingsField != value) || !this.m_NorthingsFieldSpecified) {
                     this.RaisePropertyChanging("Northings");
                     this.m_NorthingsField = value;
                     this.RaisePropertyChanged("Northings");
@@ -103,7 +103,7 @@ namespace Ifc4 {
                 return this.m_OrthogonalHeightField;
             }
             set {
-                if ((this.m_OrthogonalHeightField != value)) {
+                if ((this.m_OrthogonalHeightField != value) || !this.m_OrthogonalHeightFieldSpecified) {
                     this.RaisePropertyChanging("OrthogonalHeight");
                     this.m_OrthogonalHeightField = value;
                     this.RaisePropertyChanged("OrthogonalHeight");
@@ -134,7 +134,7 @@ namespace Ifc4 {
                 return this.m_XAxisAbscissaField;
             }
             set {
-                if ((this.m_XAxisAbscissaField != value)) {
+                if ((this.m_XAxisAbscissaField != value) || !this.m_XAxisAbscissaFieldSpecified) {
                     this.RaisePropertyChanging("XAxisAbscissa");
                     this.m_XAxisAbscissaField = value;
                     this.RaisePropertyChanged("XAxisAbscissa");
@@ -165,7 +165,7 @@ namespace Ifc4 {
                 return this.m_XAxisOrdinateField;
             }
             set {
-                if ((this.m_XAxisOrdinateField != value)) {
+                if ((this.m_XAxisOrdinateField != value) || !this.m_XAxisOrdinateFieldSpecified) {
                     this.RaisePropertyChanging("XAxisOrdinate");
                     this.m_XAxisOrdinateField = value;
                     this.RaisePropertyChanged("XAxisOrdinate");
@@ -196,7 +196,7 @@ namespace Ifc4 {
                 return this.m_ScaleField;
             }
             set {
-                if ((this.m_ScaleField != value)) {
+                if ((this.m_ScaleField != value) || !this.m_ScaleFieldSpecified) {
                     this.RaisePropertyChanging("Scale");
                     this.m_ScaleField = value;
                     this.RaisePropertyChanged("Scale");

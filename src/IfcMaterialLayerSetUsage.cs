@@ -72,7 +72,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_LayerSetDirectionField.Equals(value) != true))
+                if ((this.m_LayerSetDirectionField.Equals(value) != true) || !this.m_LayerSetDirectionFieldSpecified)
                 {
                     this.RaisePropertyChanging("LayerSetDirection");
                     this.m_LayerSetDirectionField = value;
@@ -117,7 +117,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_DirectionSenseField.Equals(value) != true))
+                if ((this.m_DirectionSenseField.Equals(value) != true) || !this.m_DirectionSenseFieldSpecified)
                 {
                     this.RaisePropertyChanging("DirectionSense");
                     this.m_DirectionSenseField = value;
@@ -162,7 +162,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_OffsetFromReferenceLineField != value))
+                if ((this.m_OffsetFromReferenceLineField != value) || !this.m_OffsetFromReferenceLineFieldSpecified)
                 {
                     this.RaisePropertyChanging("OffsetFromReferenceLine");
                     this.m_OffsetFromReferenceLineField = value;
@@ -208,7 +208,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_ReferenceExtentField != value))
+                if ((this.m_ReferenceExtentField != value) || !this.m_ReferenceExtentFieldSpecified)
                 {
                     this.RaisePropertyChanging("ReferenceExtent");
                     this.m_ReferenceExtentField = value;

@@ -75,7 +75,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_CardinalPointField.Equals(value) != true))
+                if ((this.m_CardinalPointField.Equals(value) != true) || !this.m_CardinalPointFieldSpecified)
                 {
                     this.RaisePropertyChanging("CardinalPoint");
                     this.m_CardinalPointField = value;
@@ -121,7 +121,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_ReferenceExtentField != value))
+                if ((this.m_ReferenceExtentField != value) || !this.m_ReferenceExtentFieldSpecified)
                 {
                     this.RaisePropertyChanging("ReferenceExtent");
                     this.m_ReferenceExtentField = value;

@@ -71,7 +71,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_CardinalEndPointField.Equals(value) != true))
+                if ((this.m_CardinalEndPointField.Equals(value) != true) || !this.m_CardinalEndPointFieldSpecified)
                 {
                     this.RaisePropertyChanging("CardinalEndPoint");
                     this.m_CardinalEndPointField = value;

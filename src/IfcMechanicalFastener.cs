@@ -52,7 +52,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_NominalDiameterField != value))
+                if ((this.m_NominalDiameterField != value) || !this.m_NominalDiameterFieldSpecified)
                 {
                     this.RaisePropertyChanging("NominalDiameter");
                     this.m_NominalDiameterField = value;
@@ -97,7 +97,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_NominalLengthField != value))
+                if ((this.m_NominalLengthField != value) || !this.m_NominalLengthFieldSpecified)
                 {
                     this.RaisePropertyChanging("NominalLength");
                     this.m_NominalLengthField = value;
@@ -142,7 +142,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_PredefinedTypeField.Equals(value) != true))
+                if ((this.m_PredefinedTypeField.Equals(value) != true) || !this.m_PredefinedTypeFieldSpecified)
                 {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;

@@ -51,7 +51,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_PredefinedTypeField.Equals(value) != true))
+                if ((this.m_PredefinedTypeField.Equals(value) != true) || !this.m_PredefinedTypeFieldSpecified)
                 {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
@@ -96,7 +96,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_NominalDiameterField != value))
+                if ((this.m_NominalDiameterField != value) || !this.m_NominalDiameterFieldSpecified)
                 {
                     this.RaisePropertyChanging("NominalDiameter");
                     this.m_NominalDiameterField = value;
@@ -141,7 +141,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_NominalLengthField != value))
+                if ((this.m_NominalLengthField != value) || !this.m_NominalLengthFieldSpecified)
                 {
                     this.RaisePropertyChanging("NominalLength");
                     this.m_NominalLengthField = value;

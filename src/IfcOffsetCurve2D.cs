@@ -71,7 +71,7 @@ namespace Ifc4
 
              set
              {
-                if (m_DistanceField != value)
+                if (m_DistanceField != value || !m_DistanceFieldSpecified)
                 {
                         RaisePropertyChanging("Distance");
                          m_DistanceField = value;
@@ -111,7 +111,7 @@ namespace Ifc4
 
              set
              {
-                if (m_SelfIntersectField != value)
+                if (m_SelfIntersectField != value || !m_SelfIntersectFieldSpecified)
                 {
                         RaisePropertyChanging("SelfIntersect");
                          m_SelfIntersectField = value;

@@ -42,7 +42,7 @@ namespace Ifc4
 				return this.m_OrientationField;
 			}
 			set {
-				if ((this.m_OrientationField != value)) {
+				if ((this.m_OrientationField != value) || !this.m_OrientationFieldSpecified) {
 					this.RaisePropertyChanging("Orientation");
 					this.m_OrientationField = value;
 					this.RaisePropertyChanged("Orientation");

@@ -141,7 +141,7 @@ namespace Ifc4
 			
 			set
 			{
-				if ((this.m_StateField != value))
+				if ((this.m_StateField != value) || !this.m_StateFieldSpecified)
 				{
 					this.RaisePropertyChanging("State");
 					this.m_StateField = value;
@@ -184,7 +184,7 @@ namespace Ifc4
 			
 			set
 			{
-				if ((this.m_ChangeActionField != value))
+				if ((this.m_ChangeActionField != value) || !this.m_ChangeActionFieldSpecified)
 				{
 					this.RaisePropertyChanging("ChangeAction");
 					this.m_ChangeActionField = value;
@@ -227,7 +227,7 @@ namespace Ifc4
 			
 			set
 			{
-				if ((this.m_LastModifiedDateField != value))
+				if ((this.m_LastModifiedDateField != value) || !this.m_LastModifiedDateFieldSpecified)
 				{
 					this.RaisePropertyChanging("LastModifiedDate");
 					this.m_LastModifiedDateField = value;
@@ -270,7 +270,7 @@ namespace Ifc4
 			
 			set
 			{
-				if ((this.m_CreationDateField != value))
+				if ((this.m_CreationDateField != value) || !this.m_CreationDateFieldSpecified)
 				{
 					this.RaisePropertyChanging("CreationDate");
 					this.m_CreationDateField = value;

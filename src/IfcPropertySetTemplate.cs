@@ -45,7 +45,7 @@ namespace Ifc4
 				return this.m_TemplateTypeField;
 			}
 			set {
-				if ((this.m_TemplateTypeField.Equals(value) != true)) {
+				if ((this.m_TemplateTypeField.Equals(value) != true) || !this.m_TemplateTypeFieldSpecified) {
                     this.RaisePropertyChanging("TemplateType");
 					this.m_TemplateTypeField = value;
 					this.RaisePropertyChanged("TemplateType");

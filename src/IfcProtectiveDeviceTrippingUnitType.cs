@@ -24,7 +24,7 @@ namespace Ifc4
             get {
                 return this.m_PredefinedTypeField; }
             set {
-                if (this.m_PredefinedTypeField != value) {
+                if (this.m_PredefinedTypeField != value || !this.m_PredefinedTypeFieldSpecified) {
                     RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     RaisePropertyChanged("PredefinedType");

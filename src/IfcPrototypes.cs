@@ -603,7 +603,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_UnitTypeField != value))
+                if ((this.m_UnitTypeField != value) || !this.m_UnitTypeFieldSpecified)
                 {
                     this.RaisePropertyChanging("UnitType");
                     this.m_UnitTypeField = value;
@@ -684,7 +684,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_LengthExponentField != value))
+                if ((this.m_LengthExponentField != value) || !this.m_LengthExponentFieldSpecified)
                 {
                     this.RaisePropertyChanging("LengthExponent");
                     this.m_LengthExponentField = value;
@@ -723,7 +723,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_MassExponentField != value))
+                if ((this.m_MassExponentField != value) || !this.m_MassExponentFieldSpecified)
                 {
                     this.RaisePropertyChanging("MassExponent");
                     this.m_MassExponentField = value;
@@ -762,7 +762,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_TimeExponentField != value))
+                if ((this.m_TimeExponentField != value) || !this.m_TimeExponentFieldSpecified)
                 {
                     this.RaisePropertyChanging("TimeExponent");
                     this.m_TimeExponentField = value;
@@ -801,7 +801,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_ElectricCurrentExponentField != value))
+                if ((this.m_ElectricCurrentExponentField != value) || !this.m_ElectricCurrentExponentFieldSpecified)
                 {
                     this.RaisePropertyChanging("ElectricCurrentExponent");
                     this.m_ElectricCurrentExponentField = value;
@@ -840,7 +840,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_ThermodynamicTemperatureExponentField != value))
+                if ((this.m_ThermodynamicTemperatureExponentField != value) || !this.m_ThermodynamicTemperatureExponentFieldSpecified)
                 {
                     this.RaisePropertyChanging("ThermodynamicTemperatureExponent");
                     this.m_ThermodynamicTemperatureExponentField = value;
@@ -879,7 +879,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_AmountOfSubstanceExponentField != value))
+                if ((this.m_AmountOfSubstanceExponentField != value) || !this.m_AmountOfSubstanceExponentFieldSpecified)
                 {
                     this.RaisePropertyChanging("AmountOfSubstanceExponent");
                     this.m_AmountOfSubstanceExponentField = value;
@@ -918,7 +918,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_LuminousIntensityExponentField != value))
+                if ((this.m_LuminousIntensityExponentField != value) || !this.m_LuminousIntensityExponentFieldSpecified)
                 {
                     this.RaisePropertyChanging("LuminousIntensityExponent");
                     this.m_LuminousIntensityExponentField = value;

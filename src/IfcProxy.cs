@@ -25,7 +25,7 @@ namespace Ifc4
             get {
                 return this.m_ProxyTypeField; }
             set {
-                if (this.m_ProxyTypeField != value) {
+                if (this.m_ProxyTypeField != value || !this.m_ProxyTypeFieldSpecified) {
                     RaisePropertyChanging("ProxyType");
                     this.m_ProxyTypeField = value;
                     RaisePropertyChanged("ProxyType");

@@ -25,7 +25,7 @@ namespace Ifc4
             get {
                 return this.m_AreaValueField; }
             set {
-                if (this.m_AreaValueField != value) {
+                if (this.m_AreaValueField != value || !this.m_AreaValueFieldSpecified) {
                     RaisePropertyChanging("AreaValue");
                     this.m_AreaValueField = value;
                     RaisePropertyChanged("AreaValue");

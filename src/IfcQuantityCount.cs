@@ -25,7 +25,7 @@ namespace Ifc4
             get {
                 return this.m_CountValueField; }
             set {
-                if (this.m_CountValueField != value) {
+                if (this.m_CountValueField != value || !this.m_CountValueFieldSpecified) {
                     RaisePropertyChanging("CountValue");
                     this.m_CountValueField = value;
                     RaisePropertyChanged("CountValue");

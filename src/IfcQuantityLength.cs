@@ -25,7 +25,7 @@ namespace Ifc4
             get {
                 return this.m_LengthValueField; }
             set {
-                if (this.m_LengthValueField != value) {
+                if (this.m_LengthValueField != value || !this.m_LengthValueFieldSpecified) {
                     RaisePropertyChanging("LengthValue");
                     this.m_LengthValueField = value;
                     RaisePropertyChanged("LengthValue");

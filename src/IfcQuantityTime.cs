@@ -25,7 +25,7 @@ namespace Ifc4
             get {
                 return this.m_TimeValueField; }
             set {
-                if (this.m_TimeValueField != value) {
+                if (this.m_TimeValueField != value || !this.m_TimeValueFieldSpecified) {
                     RaisePropertyChanging("TimeValue");
                     this.m_TimeValueField = value;
                     RaisePropertyChanged("TimeValue");

@@ -25,7 +25,7 @@ namespace Ifc4
             get {
                 return this.m_VolumeValueField; }
             set {
-                if (this.m_VolumeValueField != value) {
+                if (this.m_VolumeValueField != value || !this.m_VolumeValueFieldSpecified) {
                     RaisePropertyChanging("VolumeValue");
                     this.m_VolumeValueField = value;
                     RaisePropertyChanged("VolumeValue");

@@ -25,7 +25,7 @@ namespace Ifc4
             get {
                 return this.m_WeightValueField; }
             set {
-                if (this.m_WeightValueField != value) {
+                if (this.m_WeightValueField != value || !this.m_WeightValueFieldSpecified) {
                     RaisePropertyChanging("WeightValue");
                     this.m_WeightValueField = value;
                     RaisePropertyChanged("WeightValue");

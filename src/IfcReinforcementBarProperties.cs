@@ -54,7 +54,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_TotalCrossSectionAreaField != value))
+                if ((this.m_TotalCrossSectionAreaField != value) || !this.m_TotalCrossSectionAreaFieldSpecified)
                 {
                     this.RaisePropertyChanging("TotalCrossSectionArea");
                     this.m_TotalCrossSectionAreaField = value;
@@ -118,7 +118,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_BarSurfaceField != value))
+                if ((this.m_BarSurfaceField != value) || !this.m_BarSurfaceFieldSpecified)
                 {
                     this.RaisePropertyChanging("BarSurface");
                     this.m_BarSurfaceField = value;
@@ -160,7 +160,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_EffectiveDepthField != value))
+                if ((this.m_EffectiveDepthField != value) || !this.m_EffectiveDepthFieldSpecified)
                 {
                     this.RaisePropertyChanging("EffectiveDepth");
                     this.m_EffectiveDepthField = value;
@@ -202,7 +202,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_NominalBarDiameterField != value))
+                if ((this.m_NominalBarDiameterField != value) || !this.m_NominalBarDiameterFieldSpecified)
                 {
                     this.RaisePropertyChanging("NominalBarDiameter");
                     this.m_NominalBarDiameterField = value;
@@ -244,7 +244,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_BarCountField != value))
+                if ((this.m_BarCountField != value) || !this.m_BarCountFieldSpecified)
                 {
                     this.RaisePropertyChanging("BarCount");
                     this.m_BarCountField = value;

@@ -53,7 +53,7 @@ namespace Ifc4 {
                 return this.m_MeshLengthField;
             }
             set {
-                if ((m_MeshLengthField != value)) {
+                if ((m_MeshLengthField != value) || !m_MeshLengthFieldSpecified) {
                     this.RaisePropertyChanging("MeshLength");
                     this.m_MeshLengthField = value;
                     this.RaisePropertyChanged("MeshLength");
@@ -84,7 +84,7 @@ namespace Ifc4 {
                 return this.m_MeshWidthField;
             }
             set {
-                if ((m_MeshWidthField != value)) {
+                if ((m_MeshWidthField != value) || !m_MeshWidthFieldSpecified) {
                     this.RaisePropertyChanging("MeshWidth");
                     this.m_MeshWidthField = value;
                     this.RaisePropertyChanged("MeshWidth");
@@ -115,7 +115,7 @@ namespace Ifc4 {
                 return this.m_LongitudinalBarNominalDiameterField;
             }
             set {
-                if ((m_LongitudinalBarNominalDiameterField != value)) {
+                if ((m_LongitudinalBarNominalDiameterField != value) || !m_LongitudinalBarNominalDiameterFieldSpecified) {
                     this.RaisePropertyChanging("LongitudinalBarNominalDiameter");
                     this.m_LongitudinalBarNominalDiameterField = value;
                     this.RaisePropertyChanged("LongitudinalBarNominalDiameter");
@@ -146,7 +146,7 @@ namespace Ifc4 {
                 return this.m_TransverseBarNominalDiameterField;
             }
             set {
-                if ((m_TransverseBarNominalDiameterField != value)) {
+                if ((m_TransverseBarNominalDiameterField != value) || !m_TransverseBarNominalDiameterFieldSpecified) {
                     this.RaisePropertyChanging("TransverseBarNominalDiameter");
                     this.m_TransverseBarNominalDiameterField = value;
                     this.RaisePropertyChanged("TransverseBarNominalDiameter");
@@ -177,7 +177,7 @@ namespace Ifc4 {
                 return this.m_LongitudinalBarCrossSectionAreaField;
             }
             set {
-                if ((m_LongitudinalBarCrossSectionAreaField != value)) {
+                if ((m_LongitudinalBarCrossSectionAreaField != value) || !m_LongitudinalBarCrossSectionAreaFieldSpecified) {
                     this.RaisePropertyChanging("LongitudinalBarCrossSectionArea");
                     this.m_LongitudinalBarCrossSectionAreaField = value;
                     this.RaisePropertyChanged("LongitudinalBarCrossSectionArea");
@@ -208,7 +208,7 @@ namespace Ifc4 {
                 return this.m_TransverseBarCrossSectionAreaField;
             }
             set {
-                if ((m_TransverseBarCrossSectionAreaField != value)) {
+                if ((m_TransverseBarCrossSectionAreaField != value) || !m_TransverseBarCrossSectionAreaFieldSpecified) {
                     this.RaisePropertyChanging("TransverseBarCrossSectionArea");
                     this.m_TransverseBarCrossSectionAreaField = value;
                     this.RaisePropertyChanged("TransverseBarCrossSectionArea");
@@ -239,7 +239,7 @@ namespace Ifc4 {
                 return this.m_LongitudinalBarSpacingField;
             }
             set {
-                if ((m_LongitudinalBarSpacingField != value)) {
+                if ((m_LongitudinalBarSpacingField != value) || !m_LongitudinalBarSpacingFieldSpecified) {
                     this.RaisePropertyChanging("LongitudinalBarSpacing");
                     this.m_LongitudinalBarSpacingField = value;
                     this.RaisePropertyChanged("LongitudinalBarSpacing");
@@ -270,7 +270,7 @@ namespace Ifc4 {
                 return this.m_TransverseBarSpacingField;
             }
             set {
-                if ((m_TransverseBarSpacingField != value)) {
+                if ((m_TransverseBarSpacingField != value) || !m_TransverseBarSpacingFieldSpecified) {
                     this.RaisePropertyChanging("TransverseBarSpacing");
                     this.m_TransverseBarSpacingField = value;
                     this.RaisePropertyChanged("TransverseBarSpacing");
@@ -301,7 +301,7 @@ namespace Ifc4 {
                 return this.m_PredefinedTypeField;
             }
             set {
-                if ((m_PredefinedTypeField != value)) {
+                if ((m_PredefinedTypeField != value) || !m_PredefinedTypeFieldSpecified) {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
@@ -400,7 +400,7 @@ namespace Ifc4 {
                 return this.m_PredefinedTypeField;
             }
             set {
-                if ((m_PredefinedTypeField != value)) {
+                if ((m_PredefinedTypeField != value) || !m_PredefinedTypeFieldSpecified) {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
@@ -431,7 +431,7 @@ namespace Ifc4 {
                 return this.m_MeshLengthField;
             }
             set {
-                if ((m_MeshLengthField != value)) {
+                if ((m_MeshLengthField != value) || !m_MeshLengthFieldSpecified) {
                     this.RaisePropertyChanging("MeshLength");
                     this.m_MeshLengthField = value;
                     this.RaisePropertyChanged("MeshLength");
@@ -462,7 +462,7 @@ namespace Ifc4 {
                 return this.m_MeshWidthField;
             }
             set {
-                if ((m_MeshWidthField != value)) {
+                if ((m_MeshWidthField != value) || !m_MeshWidthFieldSpecified) {
                     this.RaisePropertyChanging("MeshWidth");
                     this.m_MeshWidthField = value;
                     this.RaisePropertyChanged("MeshWidth");
@@ -493,7 +493,7 @@ namespace Ifc4 {
                 return this.m_LongitudinalBarNominalDiameterField;
             }
             set {
-                if ((m_LongitudinalBarNominalDiameterField != value)) {
+                if ((m_LongitudinalBarNominalDiameterField != value) || !m_LongitudinalBarNominalDiameterFieldSpecified) {
                     this.RaisePropertyChanging("LongitudinalBarNominalDiameter");
                     this.m_LongitudinalBarNominalDiameterField = value;
                     this.RaisePropertyChanged("LongitudinalBarNominalDiameter");
@@ -524,7 +524,7 @@ namespace Ifc4 {
                 return this.m_TransverseBarNominalDiameterField;
             }
             set {
-                if ((m_TransverseBarNominalDiameterField != value)) {
+                if ((m_TransverseBarNominalDiameterField != value) || !m_TransverseBarNominalDiameterFieldSpecified) {
                     this.RaisePropertyChanging("TransverseBarNominalDiameter");
                     this.m_TransverseBarNominalDiameterField = value;
                     this.RaisePropertyChanged("TransverseBarNominalDiameter");
@@ -555,7 +555,7 @@ namespace Ifc4 {
                 return this.m_LongitudinalBarCrossSectionAreaField;
             }
             set {
-                if ((m_LongitudinalBarCrossSectionAreaField != value)) {
+                if ((m_LongitudinalBarCrossSectionAreaField != value) || !m_LongitudinalBarCrossSectionAreaFieldSpecified) {
                     this.RaisePropertyChanging("LongitudinalBarCrossSectionArea");
                     this.m_LongitudinalBarCrossSectionAreaField = value;
                     this.RaisePropertyChanged("LongitudinalBarCrossSectionArea");
@@ -586,7 +586,7 @@ namespace Ifc4 {
                 return this.m_TransverseBarCrossSectionAreaField;
             }
             set {
-                if ((m_TransverseBarCrossSectionAreaField != value)) {
+                if ((m_TransverseBarCrossSectionAreaField != value) || !m_TransverseBarCrossSectionAreaFieldSpecified) {
                     this.RaisePropertyChanging("TransverseBarCrossSectionArea");
                     this.m_TransverseBarCrossSectionAreaField = value;
                     this.RaisePropertyChanged("TransverseBarCrossSectionArea");
@@ -617,7 +617,7 @@ namespace Ifc4 {
                 return this.m_LongitudinalBarSpacingField;
             }
             set {
-                if ((m_LongitudinalBarSpacingField != value)) {
+                if ((m_LongitudinalBarSpacingField != value) || !m_LongitudinalBarSpacingFieldSpecified) {
                     this.RaisePropertyChanging("LongitudinalBarSpacing");
                     this.m_LongitudinalBarSpacingField = value;
                     this.RaisePropertyChanged("LongitudinalBarSpacing");
@@ -648,7 +648,7 @@ namespace Ifc4 {
                 return this.m_TransverseBarSpacingField;
             }
             set {
-                if ((m_TransverseBarSpacingField != value)) {
+                if ((m_TransverseBarSpacingField != value) || !m_TransverseBarSpacingFieldSpecified) {
                     this.RaisePropertyChanging("TransverseBarSpacing");
                     this.m_TransverseBarSpacingField = value;
                     this.RaisePropertyChanged("TransverseBarSpacing");

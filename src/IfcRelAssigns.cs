@@ -39,7 +39,7 @@ namespace Ifc4 {
 				return m_RelatedObjectsTypeField;
 			}
 			set	{
-				if(m_RelatedObjectsTypeField != value) {
+				if(m_RelatedObjectsTypeField != value || !m_RelatedObjectsTypeFieldSpecified) {
 					RaisePropertyChanging("RelatedObjectsType");
 					m_RelatedObjectsTypeField = value;
 					RaisePropertyChanged("RelatedObjectsType");

@@ -84,7 +84,7 @@ namespace Ifc4 {
                 return this.m_RelatedConnectionTypeField;
             }
             set {
-                if ((this.m_RelatedConnectionTypeField != value)) {
+                if ((this.m_RelatedConnectionTypeField != value) || !this.m_RelatedConnectionTypeFieldSpecified) {
                     RaisePropertyChanging("RelatedConnectionType");
                     this.m_RelatedConnectionTypeField = value;
                     RaisePropertyChanged("RelatedConnectionType");
@@ -123,7 +123,7 @@ namespace Ifc4 {
                 return this.m_RelatingConnectionTypeField;
             }
             set {
-                if ((this.m_RelatingConnectionTypeField != value)) {
+                if ((this.m_RelatingConnectionTypeField != value) || !this.m_RelatingConnectionTypeFieldSpecified) {
                     RaisePropertyChanging("RelatingConnectionType");
                     this.m_RelatingConnectionTypeField = value;
                     RaisePropertyChanged("RelatingConnectionType");

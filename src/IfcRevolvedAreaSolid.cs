@@ -63,7 +63,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_AngleField != value))
+                if ((this.m_AngleField != value) || !this.m_AngleFieldSpecified)
                 {
                     this.RaisePropertyChanging("Angle");
                     this.m_AngleField = value;

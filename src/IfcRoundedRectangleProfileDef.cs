@@ -43,7 +43,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_RoundingRadiusField != value))
+                if ((this.m_RoundingRadiusField != value) || !this.m_RoundingRadiusFieldSpecified)
                 {
                     this.RaisePropertyChanging("RoundingRadius");
                     this.m_RoundingRadiusField = value;

@@ -28,7 +28,7 @@ namespace Ifc4
                 return this.m_PrefixField;
             }
             set {
-                if ((this.m_PrefixField != value)) {
+                if ((this.m_PrefixField != value) || !this.m_PrefixFieldSpecified) {
                     this.RaisePropertyChanging("Prefix");
                     this.m_PrefixField = value;
                     this.RaisePropertyChanged("Prefix");
@@ -59,7 +59,7 @@ namespace Ifc4
                 return this.m_NameField;
             }
             set {
-                if ((this.m_NameField != value)) {
+                if ((this.m_NameField != value) || !this.m_NameFieldSpecified) {
                     this.RaisePropertyChanging("Name");
                     this.m_NameField = value;
                     this.RaisePropertyChanged("Name");

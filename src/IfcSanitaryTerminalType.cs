@@ -43,7 +43,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_PredefinedTypeField.Equals(value) != true))
+                if ((this.m_PredefinedTypeField.Equals(value) != true) || !this.m_PredefinedTypeFieldSpecified)
                 {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;

@@ -52,7 +52,7 @@ namespace Ifc4
             }
             set
             {
-                if ((m_DataOriginField != value)) 
+                if ((m_DataOriginField != value) || !m_DataOriginFieldSpecified) 
 				{
 					this.RaisePropertyChanging("DataOrigin");
                     this.m_DataOriginField = value;

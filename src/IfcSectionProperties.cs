@@ -84,7 +84,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_SectionTypeField != value))
+                if ((this.m_SectionTypeField != value) || !this.m_SectionTypeFieldSpecified)
                 {
                     this.RaisePropertyChanging("SectionType");
                     this.m_SectionTypeField = value;

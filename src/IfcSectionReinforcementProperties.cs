@@ -92,7 +92,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_LongitudinalStartPositionField != value))
+                if ((this.m_LongitudinalStartPositionField != value) || !this.m_LongitudinalStartPositionFieldSpecified)
                 {
                     this.RaisePropertyChanging("LongitudinalStartPosition");
                     this.m_LongitudinalStartPositionField = value;
@@ -134,7 +134,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_LongitudinalEndPositionField != value))
+                if ((this.m_LongitudinalEndPositionField != value) || !this.m_LongitudinalEndPositionFieldSpecified)
                 {
                     this.RaisePropertyChanging("LongitudinalEndPosition");
                     this.m_LongitudinalEndPositionField = value;
@@ -176,7 +176,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_TransversePositionField != value))
+                if ((this.m_TransversePositionField != value) || !this.m_TransversePositionFieldSpecified)
                 {
                     this.RaisePropertyChanging("TransversePosition");
                     this.m_TransversePositionField = value;
@@ -218,7 +218,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_ReinforcementRoleField != value))
+                if ((this.m_ReinforcementRoleField != value) || !this.m_ReinforcementRoleFieldSpecified)
                 {
                     this.RaisePropertyChanging("ReinforcementRole");
                     this.m_ReinforcementRoleField = value;

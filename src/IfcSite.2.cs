@@ -100,7 +100,7 @@ namespace Ifc4
       }
       set
       {
-        if ((this.m_RefElevationField != value))
+        if ((this.m_RefElevationField != value) || !this.m_RefElevationFieldSpecified)
         {
           RaisePropertyChanging("RefElevation");
           this.m_RefElevationField = value;

@@ -64,7 +64,7 @@ namespace Ifc4
             }
             set
             {
-                if((this.m_SlippageXField != value))
+                if((this.m_SlippageXField != value) || !this.m_SlippageXFieldSpecified)
                 {
                     this.RaisePropertyChanging("SlippageX");
                     this.m_SlippageXField = value;
@@ -106,7 +106,7 @@ namespace Ifc4
             }
             set
             {
-                if((this.m_SlippageYField != value))
+                if((this.m_SlippageYField != value) || !this.m_SlippageYFieldSpecified)
                 {
                     this.RaisePropertyChanging("SlippageY");
                     this.m_SlippageYField = value;
@@ -148,7 +148,7 @@ namespace Ifc4
             }
             set
             {
-                if((this.m_SlippageZField != value))
+                if((this.m_SlippageZField != value) || !this.m_SlippageZFieldSpecified)
                 {
                     this.RaisePropertyChanging("SlippageZ");
                     this.m_SlippageZField = value;

@@ -52,7 +52,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_NumberOfRiserField != value))
+                if ((this.m_NumberOfRiserField != value) || !this.m_NumberOfRiserFieldSpecified)
                 {
                     this.RaisePropertyChanging("NumberOfRiser");
                     this.m_NumberOfRiserField = value;
@@ -98,7 +98,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_NumberOfTreadsField != value))
+                if ((this.m_NumberOfTreadsField != value) || !this.m_NumberOfTreadsFieldSpecified)
                 {
                     this.RaisePropertyChanging("NumberOfTreads");
                     this.m_NumberOfTreadsField = value;
@@ -144,7 +144,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_RiserHeightField != value))
+                if ((this.m_RiserHeightField != value) || !this.m_RiserHeightFieldSpecified)
                 {
                     this.RaisePropertyChanging("RiserHeight");
                     this.m_RiserHeightField = value;
@@ -190,7 +190,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_TreadLengthField != value))
+                if ((this.m_TreadLengthField != value) || !this.m_TreadLengthFieldSpecified)
                 {
                     this.RaisePropertyChanging("TreadLength");
                     this.m_TreadLengthField = value;
@@ -236,7 +236,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_PredefinedTypeField != value))
+                if ((this.m_PredefinedTypeField != value) || !this.m_PredefinedTypeFieldSpecified)
                 {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;

@@ -44,7 +44,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_DestabilizingLoadField != value))
+                if ((this.m_DestabilizingLoadField != value) || !this.m_DestabilizingLoadFieldSpecified)
                 {
                     this.RaisePropertyChanging("DestabilizingLoad");
                     this.m_DestabilizingLoadField = value;

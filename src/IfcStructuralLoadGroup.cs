@@ -51,7 +51,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_PredefinedTypeField != value))
+                if ((this.m_PredefinedTypeField != value) || !this.m_PredefinedTypeFieldSpecified)
                 {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
@@ -97,7 +97,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_ActionTypeField != value))
+                if ((this.m_ActionTypeField != value) || !this.m_ActionTypeFieldSpecified)
                 {
                     this.RaisePropertyChanging("ActionType");
                     this.m_ActionTypeField = value;
@@ -143,7 +143,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_ActionSourceField != value))
+                if ((this.m_ActionSourceField != value) || !this.m_ActionSourceFieldSpecified)
                 {
                     this.RaisePropertyChanging("ActionSource");
                     this.m_ActionSourceField = value;
@@ -189,7 +189,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_CoefficientField != value))
+                if ((this.m_CoefficientField != value) || !this.m_CoefficientFieldSpecified)
                 {
                     this.RaisePropertyChanging("Coefficient");
                     this.m_CoefficientField = value;

@@ -32,7 +32,7 @@ namespace Ifc4
             }
             set
             {
-                if (this.m_PredefinedTypeField != value)
+                if (this.m_PredefinedTypeField != value || !this.m_PredefinedTypeFieldSpecified)
                 {
                     RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
@@ -71,7 +71,7 @@ namespace Ifc4
             }
             set
             {
-                if (this.m_ThicknessField != value)
+                if (this.m_ThicknessField != value || !this.m_ThicknessFieldSpecified)
                 {
                     RaisePropertyChanging("Thickness");
                     this.m_ThicknessField = value;

@@ -73,7 +73,7 @@ namespace Ifc4
             }
             set
             {
-                if (this.m_StartParamField != value)
+                if (this.m_StartParamField != value || !this.m_StartParamFieldSpecified)
                 {
                     RaisePropertyChanging("StartParam");
                     this.m_StartParamField = value;
@@ -112,7 +112,7 @@ namespace Ifc4
             }
             set
             {
-                if (this.m_EndParamField != value)
+                if (this.m_EndParamField != value || !this.m_EndParamFieldSpecified)
                 {
                     RaisePropertyChanging("EndParam");
                     this.m_EndParamField = value;

@@ -48,7 +48,7 @@ namespace Ifc4
             }
             set
             {
-                if (this.m_DepthField != value)
+                if (this.m_DepthField != value || !this.m_DepthFieldSpecified)
                 {
                     RaisePropertyChanging("Depth");
                     this.m_DepthField = value;

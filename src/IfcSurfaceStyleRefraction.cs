@@ -28,7 +28,7 @@ namespace Ifc4 {
                 return this.m_RefractionIndexField;
             }
             set {
-                if ((this.m_RefractionIndexField != value)) {
+                if ((this.m_RefractionIndexField != value) || !this.m_RefractionIndexFieldSpecified) {
                     this.RaisePropertyChanging("RefractionIndex");
                     this.m_RefractionIndexField = value;
                     this.RaisePropertyChanged("RefractionIndex");
@@ -61,7 +61,7 @@ namespace Ifc4 {
                 return this.m_DispersionFactorField;
             }
             set {
-                if ((this.m_DispersionFactorField != value)) {
+                if ((this.m_DispersionFactorField != value) || !this.m_DispersionFactorFieldSpecified) {
                     this.RaisePropertyChanging("DispersionFactor");
                     this.m_DispersionFactorField = value;
                     this.RaisePropertyChanged("DispersionFactor");

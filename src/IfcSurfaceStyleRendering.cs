@@ -136,7 +136,7 @@ namespace Ifc4 {
                 return this.m_TransparencyField;
             }
             set {
-                if ((this.m_TransparencyField != value)) {
+                if ((this.m_TransparencyField != value) || !this.m_TransparencyFieldSpecified) {
                     this.RaisePropertyChanging("Transparency");
                     this.m_TransparencyField = value;
                     this.RaisePropertyChanged("Transparency");
@@ -169,7 +169,7 @@ namespace Ifc4 {
                 return this.m_ReflectanceMethodField;
             }
             set {
-                if ((this.m_ReflectanceMethodField.Equals(value) != true)) {
+                if ((this.m_ReflectanceMethodField.Equals(value) != true) || !this.m_ReflectanceMethodFieldSpecified) {
                     this.RaisePropertyChanging("ReflectanceMethod");
                     this.m_ReflectanceMethodField = value;
                     this.RaisePropertyChanged("ReflectanceMethod");

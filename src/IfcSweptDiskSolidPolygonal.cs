@@ -27,7 +27,7 @@ namespace Ifc4
             }
             set
             {
-                if (this.m_FilletRadiusField != value)
+                if (this.m_FilletRadiusField != value || !this.m_FilletRadiusFieldSpecified)
                 {
                     RaisePropertyChanging("FilletRadius");
                     this.m_FilletRadiusField = value;

@@ -133,7 +133,7 @@ namespace Ifc4
                 return this.m_TimeSeriesDataTypeField;
             }
             set {
-                if ((this.m_TimeSeriesDataTypeField != value)) {
+                if ((this.m_TimeSeriesDataTypeField != value) || !this.m_TimeSeriesDataTypeFieldSpecified) {
                     this.RaisePropertyChanging("TimeSeriesDataType");
                     this.m_TimeSeriesDataTypeField = value;
                     this.RaisePropertyChanged("TimeSeriesDataType");
@@ -167,7 +167,7 @@ namespace Ifc4
                 return this.m_DataOriginField;
             }
             set {
-                if ((this.m_DataOriginField != value)) {
+                if ((this.m_DataOriginField != value) || !this.m_DataOriginFieldSpecified) {
                     this.RaisePropertyChanging("DataOrigin");
                     this.m_DataOriginField = value;
                     this.RaisePropertyChanged("DataOrigin");

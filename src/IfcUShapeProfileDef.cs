@@ -55,7 +55,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_DepthField != value))
+                if ((this.m_DepthField != value) || !this.m_DepthFieldSpecified)
                 {
                     this.RaisePropertyChanging("Depth");
                     this.m_DepthField = value;
@@ -94,7 +94,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_FlangeWidthField != value))
+                if ((this.m_FlangeWidthField != value) || !this.m_FlangeWidthFieldSpecified)
                 {
                     this.RaisePropertyChanging("FlangeWidth");
                     this.m_FlangeWidthField = value;
@@ -133,7 +133,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_WebThicknessField != value))
+                if ((this.m_WebThicknessField != value) || !this.m_WebThicknessFieldSpecified)
                 {
                     this.RaisePropertyChanging("WebThickness");
                     this.m_WebThicknessField = value;
@@ -172,7 +172,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_FlangeThicknessField != value))
+                if ((this.m_FlangeThicknessField != value) || !this.m_FlangeThicknessFieldSpecified)
                 {
                     this.RaisePropertyChanging("FlangeThickness");
                     this.m_FlangeThicknessField = value;
@@ -211,7 +211,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_FilletRadiusField != value))
+                if ((this.m_FilletRadiusField != value) || !this.m_FilletRadiusFieldSpecified)
                 {
                     this.RaisePropertyChanging("FilletRadius");
                     this.m_FilletRadiusField = value;
@@ -250,7 +250,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_EdgeRadiusField != value))
+                if ((this.m_EdgeRadiusField != value) || !this.m_EdgeRadiusFieldSpecified)
                 {
                     this.RaisePropertyChanging("EdgeRadius");
                     this.m_EdgeRadiusField = value;
@@ -289,7 +289,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_FlangeSlopeField != value))
+                if ((this.m_FlangeSlopeField != value) || !this.m_FlangeSlopeFieldSpecified)
                 {
                     this.RaisePropertyChanging("FlangeSlope");
                     this.m_FlangeSlopeField = value;

@@ -48,14 +48,14 @@ namespace Ifc4
          get{ return this.m_PredefinedTypeField; }
          set
          {
-             // Assigning the value already held changes nothing: no notifications fire and the
-             // Specified flag keeps its state.
-             if(this.m_PredefinedTypeField!=value)
+             // Assigning the value already held changes nothing once the Specified flag is set;
+             // before that it marks the value for output.
+             if(this.m_PredefinedTypeField!=value || !this.m_PredefinedTypeFieldSpecified)
              {
                  RaisePropertyChanging("PredefinedType");
                  this.m_PredefinedTypeField = value;
                  RaisePropertyChanged("PredefinedType");
-                 // Setting a different value marks it for output; the flag is raised after
+                 // Setting a value marks it for output; the flag is raised after
                  // PropertyChanged, so handlers still see the old flag.
                  this.m_PredefinedTypeFieldSpecified = true;
              }

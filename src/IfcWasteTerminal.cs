@@ -46,9 +46,9 @@ namespace Ifc4
          get{ return this.m_PredefinedTypeField; }
          set
          {
-             // Assigning the value already held is a no-op: no events fire and the flag stays as
-             // it is.
-             if(this.m_PredefinedTypeField!=value)
+             // Assigning the value already held is a no-op once the flag is set; before that it
+             // turns output on.
+             if(this.m_PredefinedTypeField!=value || !this.m_PredefinedTypeFieldSpecified)
              {
                  RaisePropertyChanging("PredefinedType");
                  this.m_PredefinedTypeField = value;

@@ -46,9 +46,9 @@ namespace Ifc4
          get{ return this.m_PredefinedTypeField; }
          set
          {
-             // Assigning the current value, including the enum default on a new object, leaves the
-             // flag false, so the attribute is still omitted.
-             if(this.m_PredefinedTypeField!=value)
+             // Assigning the current value, including the enum default on a new object, sets the
+             // flag if it is false, so the attribute is written.
+             if(this.m_PredefinedTypeField!=value || !this.m_PredefinedTypeFieldSpecified)
              {
                  RaisePropertyChanging("PredefinedType");
                  this.m_PredefinedTypeField = value;

@@ -60,7 +60,7 @@ namespace Ifc4
          {
              // Exact double comparison, so a new value, however small the difference, raises
              // events and marks the height as set.
-             if(this.m_OverallHeightField!=value)
+             if(this.m_OverallHeightField!=value || !this.m_OverallHeightFieldSpecified)
              {
                  RaisePropertyChanging("OverallHeight");
                  this.m_OverallHeightField = value;
@@ -99,9 +99,9 @@ namespace Ifc4
          get{ return this.m_OverallWidthField; }
          set
          {
-             // Assigning the same width fires nothing; a different width also marks the attribute
-             // for output.
-             if(this.m_OverallWidthField!=value)
+             // Assigning the same width fires nothing once it is marked; otherwise it also marks the
+             // attribute for output.
+             if(this.m_OverallWidthField!=value || !this.m_OverallWidthFieldSpecified)
              {
                  RaisePropertyChanging("OverallWidth");
                  this.m_OverallWidthField = value;
@@ -138,9 +138,9 @@ namespace Ifc4
          get{ return this.m_PredefinedTypeField; }
          set
          {
-             // The enum default on a new window is not emitted until a different value is assigned
-             // or the flag is set.
-             if(this.m_PredefinedTypeField!=value)
+             // The enum default assigned on a new window is marked and emitted like any other
+             // value.
+             if(this.m_PredefinedTypeField!=value || !this.m_PredefinedTypeFieldSpecified)
              {
                  RaisePropertyChanging("PredefinedType");
                  this.m_PredefinedTypeField = value;
@@ -174,9 +174,9 @@ namespace Ifc4
          get{ return this.m_PartitioningTypeField; }
          set
          {
-             // Changing the partitioning type also marks it for output; an unchanged value leaves
-             // the flag untouched.
-             if(this.m_PartitioningTypeField!=value)
+             // Setting the partitioning type also marks it for output; an unchanged value leaves
+             // a set flag untouched.
+             if(this.m_PartitioningTypeField!=value || !this.m_PartitioningTypeFieldSpecified)
              {
                  RaisePropertyChanging("PartitioningType");
                  this.m_PartitioningTypeField = value;

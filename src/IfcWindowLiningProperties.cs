@@ -97,7 +97,7 @@ namespace Ifc4
          set
          {
              // Exact double comparison; any new value raises events and marks the depth as set.
-             if(this.m_LiningDepthField!=value)
+             if(this.m_LiningDepthField!=value || !this.m_LiningDepthFieldSpecified)
              {
                  RaisePropertyChanging("LiningDepth");
                  this.m_LiningDepthField = value;
@@ -136,9 +136,9 @@ namespace Ifc4
          get{ return this.m_LiningThicknessField; }
          set
          {
-             // A new thickness, including 0 on an object that already held another value, marks
+             // A new thickness, and any first one, including 0 on a new object, marks
              // the attribute for output.
-             if(this.m_LiningThicknessField!=value)
+             if(this.m_LiningThicknessField!=value || !this.m_LiningThicknessFieldSpecified)
              {
                  RaisePropertyChanging("LiningThickness");
                  this.m_LiningThicknessField = value;
@@ -175,9 +175,9 @@ namespace Ifc4
          get{ return this.m_TransomThicknessField; }
          set
          {
-             // Assigning the current transom thickness, such as 0 on a new object, leaves the
-             // attribute unmarked.
-             if(this.m_TransomThicknessField!=value)
+             // Assigning the current transom thickness, such as 0 on a new object, marks the
+             // attribute if it is not yet marked.
+             if(this.m_TransomThicknessField!=value || !this.m_TransomThicknessFieldSpecified)
              {
                  RaisePropertyChanging("TransomThickness");
                  this.m_TransomThicknessField = value;
@@ -216,7 +216,7 @@ namespace Ifc4
          {
              // A different mullion thickness raises both events and then marks the attribute as
              // set.
-             if(this.m_MullionThicknessField!=value)
+             if(this.m_MullionThicknessField!=value || !this.m_MullionThicknessFieldSpecified)
              {
                  RaisePropertyChanging("MullionThickness");
                  this.m_MullionThicknessField = value;
@@ -254,8 +254,8 @@ namespace Ifc4
          set
          {
              // Negative offsets are legal and flow through unchecked; a value of 0 counts as set
-             // only after a change away from the prior value.
-             if(this.m_FirstTransomOffsetField!=value)
+             // once it is assigned.
+             if(this.m_FirstTransomOffsetField!=value || !this.m_FirstTransomOffsetFieldSpecified)
              {
                  RaisePropertyChanging("FirstTransomOffset");
                  this.m_FirstTransomOffsetField = value;
@@ -293,8 +293,8 @@ namespace Ifc4
          set
          {
              // Has the same rule as the first transom: no range check, and equal values are
-             // ignored.
-             if(this.m_SecondTransomOffsetField!=value)
+             // ignored once marked.
+             if(this.m_SecondTransomOffsetField!=value || !this.m_SecondTransomOffsetFieldSpecified)
              {
                  RaisePropertyChanging("SecondTransomOffset");
                  this.m_SecondTransomOffsetField = value;
@@ -333,7 +333,7 @@ namespace Ifc4
          {
              // Accepts any double, including negatives, with no check; a change marks it for
              // output.
-             if(this.m_FirstMullionOffsetField!=value)
+             if(this.m_FirstMullionOffsetField!=value || !this.m_FirstMullionOffsetFieldSpecified)
              {
                  RaisePropertyChanging("FirstMullionOffset");
                  this.m_FirstMullionOffsetField = value;
@@ -372,7 +372,7 @@ namespace Ifc4
          {
              // The flag is raised only after PropertyChanged, so handlers still see the old
              // Specified state.
-             if(this.m_SecondMullionOffsetField!=value)
+             if(this.m_SecondMullionOffsetField!=value || !this.m_SecondMullionOffsetFieldSpecified)
              {
                  RaisePropertyChanging("SecondMullionOffset");
                  this.m_SecondMullionOffsetField = value;
@@ -410,8 +410,8 @@ namespace Ifc4
          set
          {
              // Exact comparison; for example, going from 0.0 to -0.0 counts as equal and does
-             // nothing.
-             if(this.m_LiningOffsetField!=value)
+             // nothing once the flag is set.
+             if(this.m_LiningOffsetField!=value || !this.m_LiningOffsetFieldSpecified)
              {
                  RaisePropertyChanging("LiningOffset");
                  this.m_LiningOffsetField = value;
@@ -448,9 +448,9 @@ namespace Ifc4
          get{ return this.m_LiningToPanelOffsetXField; }
          set
          {
-             // Any change marks the attribute for output; an unchanged value leaves the flag
-             // alone.
-             if(this.m_LiningToPanelOffsetXField!=value)
+             // Any change, or a first assignment, marks the attribute for output; an unchanged
+             // value leaves a set flag alone.
+             if(this.m_LiningToPanelOffsetXField!=value || !this.m_LiningToPanelOffsetXFieldSpecified)
              {
                  RaisePropertyChanging("LiningToPanelOffsetX");
                  this.m_LiningToPanelOffsetXField = value;
@@ -488,7 +488,7 @@ namespace Ifc4
          set
          {
              // A NaN value never equals itself, so assigning NaN again raises events each time.
-             if(this.m_LiningToPanelOffsetYField!=value)
+             if(this.m_LiningToPanelOffsetYField!=value || !this.m_LiningToPanelOffsetYFieldSpecified)
              {
                  RaisePropertyChanging("LiningToPanelOffsetY");
                  this.m_LiningToPanelOffsetYField = value;

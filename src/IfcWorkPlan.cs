@@ -38,7 +38,7 @@ namespace Ifc4
 			}
 			set
 			{
-				if ((this.m_PredefinedTypeField != value))
+				if ((this.m_PredefinedTypeField != value) || !this.m_PredefinedTypeFieldSpecified)
 				{
 					RaisePropertyChanging("PredefinedType");
 					this.m_PredefinedTypeField = value;

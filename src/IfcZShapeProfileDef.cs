@@ -77,7 +77,7 @@ namespace Ifc4
 			}
 			set
 			{
-				if ((this.m_DepthField != value))
+				if ((this.m_DepthField != value) || !this.m_DepthFieldSpecified)
 				{
 					RaisePropertyChanging("Depth");
 					this.m_DepthField = value;
@@ -115,7 +115,7 @@ namespace Ifc4
 			}
 			set
 			{
-				if ((this.m_FlangeWidthField != value))
+				if ((this.m_FlangeWidthField != value) || !this.m_FlangeWidthFieldSpecified)
 				{
 					RaisePropertyChanging("FlangeWidth");
 					this.m_FlangeWidthField = value;
@@ -153,7 +153,7 @@ namespace Ifc4
 			}
 			set
 			{
-				if ((this.m_WebThicknessField != value))
+				if ((this.m_WebThicknessField != value) || !this.m_WebThicknessFieldSpecified)
 				{
 					RaisePropertyChanging("WebThickness");
 					this.m_WebThicknessField = value;
@@ -191,7 +191,7 @@ namespace Ifc4
 			}
 			set
 			{
-				if ((this.m_FlangeThicknessField != value))
+				if ((this.m_FlangeThicknessField != value) || !this.m_FlangeThicknessFieldSpecified)
 				{
 					RaisePropertyChanging("FlangeThickness");
 					this.m_FlangeThicknessField = value;
@@ -229,7 +229,7 @@ namespace Ifc4
 			}
 			set
 			{
-				if ((this.m_FilletRadiusField != value))
+				if ((this.m_FilletRadiusField != value) || !this.m_FilletRadiusFieldSpecified)
 				{
 					RaisePropertyChanging("FilletRadius");
 					this.m_FilletRadiusField = value;
@@ -267,7 +267,7 @@ namespace Ifc4
 			}
 			set
 			{
-				if ((this.m_EdgeRadiusField != value))
+				if ((this.m_EdgeRadiusField != value) || !this.m_EdgeRadiusFieldSpecified)
 				{
 					RaisePropertyChanging("EdgeRadius");
 					this.m_EdgeRadiusField = value;

@@ -49,7 +49,7 @@ namespace Ifc4 {
                 return this.m_Time_stampField;
             }
             set {
-                if ((this.m_Time_stampField.Equals(value) != true)) {
+                if ((this.m_Time_stampField.Equals(value) != true) || !this.m_Time_stampFieldSpecified) {
                     this.RaisePropertyChanging("time_stamp");
                     this.m_Time_stampField = value;
                     this.RaisePropertyChanged("time_stamp");

@@ -190,7 +190,7 @@ namespace Ifc4 {
                 return this.m_ConstraintGradeField;
             }
             set {
-                if ((this.m_ConstraintGradeField.Equals(value) != true)) {
+                if ((this.m_ConstraintGradeField.Equals(value) != true) || !this.m_ConstraintGradeFieldSpecified) {
                     this.RaisePropertyChanging("ConstraintGrade");
                     this.m_ConstraintGradeField = value;
                     this.RaisePropertyChanged("ConstraintGrade");
@@ -314,7 +314,7 @@ namespace Ifc4 {
                 return this.m_PredefinedTypeField;
             }
             set {
-                if ((this.m_PredefinedTypeField.Equals(value) != true)) {
+                if ((this.m_PredefinedTypeField.Equals(value) != true) || !this.m_PredefinedTypeFieldSpecified) {
                     this.RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     this.RaisePropertyChanged("PredefinedType");
@@ -487,7 +487,7 @@ namespace Ifc4 {
                 return this.m_ScheduleUsageField;
             }
             set {
-                if ((this.m_ScheduleUsageField != value)) {
+                if ((this.m_ScheduleUsageField != value) || !this.m_ScheduleUsageFieldSpecified) {
                     this.RaisePropertyChanging("ScheduleUsage");
                     this.m_ScheduleUsageField = value;
                     this.RaisePropertyChanged("ScheduleUsage");
@@ -578,7 +578,7 @@ namespace Ifc4 {
                 return this.m_IsOverAllocatedField;
             }
             set {
-                if ((this.m_IsOverAllocatedField.Equals(value) != true)) {
+                if ((this.m_IsOverAllocatedField.Equals(value) != true) || !this.m_IsOverAllocatedFieldSpecified) {
                     this.RaisePropertyChanging("IsOverAllocated");
                     this.m_IsOverAllocatedField = value;
                     this.RaisePropertyChanged("IsOverAllocated");
@@ -639,7 +639,7 @@ namespace Ifc4 {
                 return this.m_ActualUsageField;
             }
             set {
-                if ((this.m_ActualUsageField != value)) {
+                if ((this.m_ActualUsageField != value) || !this.m_ActualUsageFieldSpecified) {
                     this.RaisePropertyChanging("ActualUsage");
                     this.m_ActualUsageField = value;
                     this.RaisePropertyChanged("ActualUsage");
@@ -715,7 +715,7 @@ namespace Ifc4 {
                 return this.m_RemainingUsageField;
             }
             set {
-                if ((this.m_RemainingUsageField != value)) {
+                if ((this.m_RemainingUsageField != value) || !this.m_RemainingUsageFieldSpecified) {
                     this.RaisePropertyChanging("RemainingUsage");
                     this.m_RemainingUsageField = value;
                     this.RaisePropertyChanged("RemainingUsage");
@@ -746,7 +746,7 @@ namespace Ifc4 {
                 return this.m_CompletionField;
             }
             set {
-                if ((this.m_CompletionField != value)) {
+                if ((this.m_CompletionField != value) || !this.m_CompletionFieldSpecified) {
                     this.RaisePropertyChanging("Completion");
                     this.m_CompletionField = value;
                     this.RaisePropertyChanged("Completion");

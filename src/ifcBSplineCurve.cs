@@ -63,7 +63,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_DegreeField.Equals(value) != true))
+                if ((this.m_DegreeField.Equals(value) != true) || !this.m_DegreeFieldSpecified)
                 {
                     this.RaisePropertyChanging("Degree");
                     this.m_DegreeField = value;
@@ -102,7 +102,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_CurveFormField.Equals(value) != true))
+                if ((this.m_CurveFormField.Equals(value) != true) || !this.m_CurveFormFieldSpecified)
                 {
                     this.RaisePropertyChanging("CurveForm");
                     this.m_CurveFormField = value;
@@ -141,7 +141,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_ClosedCurveField.Equals(value) != true))
+                if ((this.m_ClosedCurveField.Equals(value) != true) || !this.m_ClosedCurveFieldSpecified)
                 {
                     this.RaisePropertyChanging("ClosedCurve");
                     this.m_ClosedCurveField = value;
@@ -180,7 +180,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_SelfIntersectField.Equals(value) != true))
+                if ((this.m_SelfIntersectField.Equals(value) != true) || !this.m_SelfIntersectFieldSpecified)
                 {
                     this.RaisePropertyChanging("SelfIntersect");
                     this.m_SelfIntersectField = value;

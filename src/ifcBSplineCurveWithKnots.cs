@@ -80,7 +80,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_KnotSpecField.Equals(value) != true))
+                if ((this.m_KnotSpecField.Equals(value) != true) || !this.m_KnotSpecFieldSpecified)
                 {
                     this.RaisePropertyChanging("KnotSpec");
                     this.m_KnotSpecField = value;

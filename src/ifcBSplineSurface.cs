@@ -71,7 +71,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_UDegreeField.Equals(value) != true))
+                if ((this.m_UDegreeField.Equals(value) != true) || !this.m_UDegreeFieldSpecified)
                 {
                     this.RaisePropertyChanging("UDegree");
                     this.m_UDegreeField = value;
@@ -110,7 +110,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_VDegreeField.Equals(value) != true))
+                if ((this.m_VDegreeField.Equals(value) != true) || !this.m_VDegreeFieldSpecified)
                 {
                     this.RaisePropertyChanging("VDegree");
                     this.m_VDegreeField = value;
@@ -149,7 +149,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_SurfaceFormField.Equals(value) != true))
+                if ((this.m_SurfaceFormField.Equals(value) != true) || !this.m_SurfaceFormFieldSpecified)
                 {
                     this.RaisePropertyChanging("SurfaceForm");
                     this.m_SurfaceFormField = value;
@@ -188,7 +188,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_UClosedField.Equals(value) != true))
+                if ((this.m_UClosedField.Equals(value) != true) || !this.m_UClosedFieldSpecified)
                 {
                     this.RaisePropertyChanging("UClosed");
                     this.m_UClosedField = value;
@@ -227,7 +227,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_VClosedField.Equals(value) != true))
+                if ((this.m_VClosedField.Equals(value) != true) || !this.m_VClosedFieldSpecified)
                 {
                     this.RaisePropertyChanging("VClosed");
                     this.m_VClosedField = value;
@@ -266,7 +266,7 @@ namespace Ifc4
             }
             set
             {
-                if ((this.m_SelfIntersectField.Equals(value) != true))
+                if ((this.m_SelfIntersectField.Equals(value) != true) || !this.m_SelfIntersectFieldSpecified)
                 {
                     this.RaisePropertyChanging("SelfIntersect");
                     this.m_SelfIntersectField = value;

@@ -197,7 +197,7 @@ namespace Ifc4 {
                 return this.m_PredefinedTypeField;
             }
             set {
-                if ((this.m_PredefinedTypeField != value)) {
+                if ((this.m_PredefinedTypeField != value) || !this.m_PredefinedTypeFieldSpecified) {
                     RaisePropertyChanging("PredefinedType");
                     this.m_PredefinedTypeField = value;
                     RaisePropertyChanged("PredefinedType");
@@ -285,7 +285,7 @@ namespace Ifc4 {
                 return this.m_GlobalOrLocalField;
             }
             set {
-                if ((this.m_GlobalOrLocalField != value)) {
+                if ((this.m_GlobalOrLocalField != value) || !this.m_GlobalOrLocalFieldSpecified) {
                     RaisePropertyChanging("GlobalOrLocal");
                     this.m_GlobalOrLocalField = value;
                     RaisePropertyChanged("GlobalOrLocal");
@@ -463,7 +463,7 @@ namespace Ifc4 {
                 return this.m_SupportedLengthField;
             }
             set {
-                if ((this.m_SupportedLengthField != value)) {
+                if ((this.m_SupportedLengthField != value) || !this.m_SupportedLengthFieldSpecified) {
                     RaisePropertyChanging("SupportedLength");
                     this.m_SupportedLengthField = value;
                     RaisePropertyChanged("SupportedLength");

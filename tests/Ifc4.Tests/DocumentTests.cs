@@ -25,6 +25,9 @@ namespace Ifc4.Tests
             Assert.Equal("i1", address.Id);
             Assert.Equal("Springfield", address.Town);
             Assert.Equal("1 Main Street", address.AddressLinesAsText);
+            address.AddressLinesAsText = "2 Side Street";
+            address.AddressLinesAsText = "1 Main Street";
+            Assert.Equal("1 Main Street", address.AddressLines.IfcLabelwrapper.Single().Value);
             IfcOrganization organization = again.IfcXmlDocument.Items.OfType<IfcOrganization>().Single();
             Assert.Equal("i2", organization.Id);
             Assert.Equal("Acme", organization.Name);
@@ -39,10 +42,12 @@ namespace Ifc4.Tests
             Document document = new Document();
             Assert.Empty(document.IfcXmlDocument.Items);
             document.IfcXmlDocument.Items.Add(new IfcOrganization { Id = "o1", Name = "Added" });
+            document.IfcXmlDocument.Items.Add(new IfcElementAssembly { Id = "e1", AssemblyPlace = IfcAssemblyPlaceEnum.Site });
 
             Document again = TestFiles.SaveAndLoad(document);
 
             Assert.Equal("Added", again.IfcXmlDocument.Items.OfType<IfcOrganization>().Single().Name);
+            Assert.True(again.IfcXmlDocument.Items.OfType<IfcElementAssembly>().Single().AssemblyPlaceSpecified);
         }
 
         [Fact]

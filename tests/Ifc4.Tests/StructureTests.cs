@@ -28,8 +28,8 @@ namespace Ifc4.Tests
             + "<RelatingStructure xsi:type=\"IfcSpace\" ref=\"sp\"/></IfcRelContainedInSpatialStructure>\n"
             + "<IfcDocumentInformation id=\"doc1\" Identification=\"D1\" Name=\"Plans\"/><IfcDocumentInformation ref=\"doc1\"/>"
             + "<IfcDocumentInformation id=\"doc2\" Identification=\"D2\" Name=\"Specs\"/>\n"
-            + "<IfcPropertySingleValue id=\"pr\" Name=\"ByRef\"/>\n"
-            + "<IfcPropertySet id=\"ps\" Name=\"Pset\"><HasProperties><IfcPropertySingleValue Name=\"Inline\"/>"
+            + "<IfcPropertySingleValue id=\"pr\" Name=\"ByRef\"><NominalValue><IfcLengthMeasure-wrapper>1E-07</IfcLengthMeasure-wrapper></NominalValue></IfcPropertySingleValue>\n"
+            + "<IfcPropertySet id=\"ps\" Name=\"Pset\"><HasProperties><IfcPropertySingleValue Name=\"Inline\"/><IfcPropertyEnumeratedValue Name=\"Enumerated\"/>"
             + "<IfcPropertySingleValue ref=\"pr\"/></HasProperties></IfcPropertySet>\n";
 
         static IfcProject Load(string body)
@@ -79,6 +79,8 @@ namespace Ifc4.Tests
             IfcPropertySet propertySet = Load(Model).Document.IfcXmlDocument.Items.OfType<IfcPropertySet>().Single();
             Assert.Equal(new[] { "Inline", "ByRef" },
                 propertySet.GetIfcPropertyCollection<IfcPropertySingleValue>().Select(property => property.Name));
+            IfcPropertySingleValue byRef = propertySet.GetIfcPropertyCollection<IfcPropertySingleValue>().Last();
+            Assert.Equal(1E-07, ((IfcLengthMeasurewrapper)byRef.NominalValue.Item).Value);
         }
 
         [Fact]

@@ -151,7 +151,7 @@ namespace Ifc4 {
 				return this.m_EventOccurenceTimeField;
 			}
 			set {
-				if (((object)this.m_EventOccurenceTimeField != (object)value)) 
+				if ((this.m_EventOccurenceTimeField != value)) 
 				{
 					this.RaisePropertyChanging("EventOccurenceTime");
 					
@@ -650,7 +650,7 @@ namespace Ifc4 {
 				return this.m_RelatingReferenceField;
 			}
 			set {
-				if (((object)this.m_RelatingReferenceField != (object)value)) 
+				if ((this.m_RelatingReferenceField != value)) 
 				{
 					this.RaisePropertyChanging("RelatingReference");
 					
@@ -667,7 +667,7 @@ namespace Ifc4 {
 				return this.m_RelatedResourceObjectsField;
 			}
 			set {
-				if (((object)this.m_RelatedResourceObjectsField != (object)value)) 
+				if ((this.m_RelatedResourceObjectsField != value)) 
 				{
 					this.RaisePropertyChanging("RelatedResourceObjects");
 					

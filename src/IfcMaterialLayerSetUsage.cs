@@ -50,7 +50,7 @@ namespace Ifc4
             }
             set
             {
-                if ((object)(this.m_ForLayerSetField) != (object)(value))
+                if (this.m_ForLayerSetField != value)
                 {
                     this.RaisePropertyChanging("ForLayerSet");
                     this.m_ForLayerSetField = value;

@@ -53,7 +53,7 @@ namespace Ifc4
             }
             set
             {
-                if ((object)(this.m_ForProfileSetField) != (object)(value))
+                if (this.m_ForProfileSetField != value)
                 {
                     this.RaisePropertyChanging("ForProfileSet");
                     this.m_ForProfileSetField = value;

@@ -48,7 +48,7 @@ namespace Ifc4
             }
             set
             {
-                if ((object)(this.m_ForProfileEndSetField) != (object)(value))
+                if (this.m_ForProfileEndSetField != value)
                 {
                     this.RaisePropertyChanging("ForProfileEndSet");
                     this.m_ForProfileEndSetField = value;

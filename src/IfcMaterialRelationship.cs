@@ -46,7 +46,7 @@ namespace Ifc4
             }
             set
             {
-                if ((object)(this.m_RelatingMaterialField) != (object)(value))
+                if (this.m_RelatingMaterialField != value)
                 {
                     this.RaisePropertyChanging("RelatingMaterial");
                     this.m_RelatingMaterialField = value;
@@ -64,7 +64,7 @@ namespace Ifc4
             }
             set
             {
-                if ((object)(this.m_RelatedMaterialsField) != (object)(value))
+                if (this.m_RelatedMaterialsField != value)
                 {
                     this.RaisePropertyChanging("RelatedMaterials");
                     this.m_RelatedMaterialsField = value;

@@ -48,7 +48,7 @@ namespace Ifc4
             }
             set
             {
-                if ((object)(this.m_IfcMaterialField) != (object)(value))
+                if (this.m_IfcMaterialField != value)
                 {
                     this.RaisePropertyChanging("IfcMaterial");
                     this.m_IfcMaterialField = value;
@@ -67,7 +67,7 @@ namespace Ifc4
             }
             set
             {
-                if ((object)(this.m_ItemTypeField) != (object)(value))
+                if (this.m_ItemTypeField != value)
                 {
                     this.RaisePropertyChanging("itemType");
                     this.m_ItemTypeField = value;
@@ -86,7 +86,7 @@ namespace Ifc4
             }
             set
             {
-                if ((object)(this.m_CTypeField) != (object)(value))
+                if (this.m_CTypeField != value)
                 {
                     this.RaisePropertyChanging("cType");
                     this.m_CTypeField = value;
@@ -105,7 +105,7 @@ namespace Ifc4
             }
             set
             {
-                if ((object)(this.m_ArraySizeField) != (object)(value))
+                if (this.m_ArraySizeField != value)
                 {
                     this.RaisePropertyChanging("arraySize");
                     this.m_ArraySizeField = value;

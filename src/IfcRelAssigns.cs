@@ -24,7 +24,7 @@ namespace Ifc4 {
 				return m_RelatedObjectsField;
 			}
 			set	{
-				if((object)m_RelatedObjectsField != (object)value) {
+				if(m_RelatedObjectsField != value) {
 					RaisePropertyChanging("RelatedObjects");
 					m_RelatedObjectsField = value;
 					RaisePropertyChanged("RelatedObjects");

@@ -27,7 +27,7 @@ namespace Ifc4
             }
             set
             {
-                if (((object)this.m_RelatedObjectsField != (object)value))
+                if ((this.m_RelatedObjectsField != value))
                 {
                     this.RaisePropertyChanging("RelatedObjects");
                     this.m_RelatedObjectsField = value;
@@ -46,7 +46,7 @@ namespace Ifc4
             }
             set
             {
-                if (((object)this.m_RelatingObjectField != (object)value))
+                if ((this.m_RelatingObjectField != value))
                 {
                     this.RaisePropertyChanging("RelatingObject");
                     this.m_RelatingObjectField = value;

@@ -125,7 +125,7 @@ namespace Ifc4 {
                 return this.m_ValueComponentField;
             }
             set {
-                if ((((IfcMeasureWithUnitValueComponent)(this.m_ValueComponentField)) != value)) {
+                if ((this.m_ValueComponentField != value)) {
                     this.RaisePropertyChanging("ValueComponent");
                     this.m_ValueComponentField = value;
                     this.RaisePropertyChanged("ValueComponent");
@@ -140,7 +140,7 @@ namespace Ifc4 {
                 return this.m_UnitComponentField;
             }
             set {
-                if ((((IfcMeasureWithUnitUnitComponent)(this.m_UnitComponentField)) != value)) {
+                if ((this.m_UnitComponentField != value)) {
                     this.RaisePropertyChanging("UnitComponent");
                     this.m_UnitComponentField = value;
                     this.RaisePropertyChanged("UnitComponent");

@@ -23,7 +23,7 @@ namespace Ifc4 {
                 return this.m_RelatingPortField;
             }
             set {
-                if (((object)(this.m_RelatingPortField) != (object)(value))) {
+                if ((this.m_RelatingPortField != value)) {
                     RaisePropertyChanging("RelatingPort");
                     this.m_RelatingPortField = value;
                     RaisePropertyChanged("RelatingPort");
@@ -38,7 +38,7 @@ namespace Ifc4 {
                 return this.m_RelatedPortField;
             }
             set {
-                if (((object)(this.m_RelatedPortField) != (object)(value))) {
+                if ((this.m_RelatedPortField != value)) {
                     RaisePropertyChanging("RelatedPort");
                     this.m_RelatedPortField = value;
                     RaisePropertyChanged("RelatedPort");
@@ -56,7 +56,7 @@ namespace Ifc4 {
                 return this.m_RealizingElementField;
             }
             set {
-                if (((object)(this.m_RealizingElementField) != (object)(value))) {
+                if ((this.m_RealizingElementField != value)) {
                     RaisePropertyChanging("RealizingElement");
                     this.m_RealizingElementField = value;
                     RaisePropertyChanged("RealizingElement");
@@ -96,7 +96,7 @@ namespace Ifc4 {
                 return this.m_RelatingElementField;
             }
             set {
-                if (((object)(this.m_RelatingElementField) != (object)(value))) {
+                if ((this.m_RelatingElementField != value)) {
                     RaisePropertyChanging("RelatingElement");
                     this.m_RelatingElementField = value;
                     RaisePropertyChanged("RelatingElement");
@@ -111,7 +111,7 @@ namespace Ifc4 {
                 return this.m_RelatedStructuralActivityField;
             }
             set {
-                if (((object)(this.m_RelatedStructuralActivityField) != (object)(value))) {
+                if ((this.m_RelatedStructuralActivityField != value)) {
                     RaisePropertyChanging("RelatedStructuralActivity");
                     this.m_RelatedStructuralActivityField = value;
                     RaisePropertyChanged("RelatedStructuralActivity");
@@ -148,7 +148,7 @@ namespace Ifc4 {
                 return this.m_ItemField;
             }
             set {
-                if (((object)(this.m_ItemField) != (object)(value))) {
+                if ((this.m_ItemField != value)) {
                     RaisePropertyChanging("Item");
                     this.m_ItemField = value;
                     RaisePropertyChanged("Item");
@@ -267,7 +267,7 @@ namespace Ifc4 {
                 return this.m_AppliedLoadField;
             }
             set {
-                if (((object)(this.m_AppliedLoadField) != (object)(value))) {
+                if ((this.m_AppliedLoadField != value)) {
                     RaisePropertyChanging("AppliedLoad");
                     this.m_AppliedLoadField = value;
                     RaisePropertyChanged("AppliedLoad");
@@ -385,7 +385,7 @@ namespace Ifc4 {
                 return this.m_RelatingStructuralMemberField;
             }
             set {
-                if (((object)(this.m_RelatingStructuralMemberField) != (object)(value))) {
+                if ((this.m_RelatingStructuralMemberField != value)) {
                     RaisePropertyChanging("RelatingStructuralMember");
                     this.m_RelatingStructuralMemberField = value;
                     RaisePropertyChanged("RelatingStructuralMember");
@@ -400,7 +400,7 @@ namespace Ifc4 {
                 return this.m_RelatedStructuralConnectionField;
             }
             set {
-                if (((object)(this.m_RelatedStructuralConnectionField) != (object)(value))) {
+                if ((this.m_RelatedStructuralConnectionField != value)) {
                     RaisePropertyChanging("RelatedStructuralConnection");
                     this.m_RelatedStructuralConnectionField = value;
                     RaisePropertyChanged("RelatedStructuralConnection");
@@ -418,7 +418,7 @@ namespace Ifc4 {
                 return this.m_AppliedConditionField;
             }
             set {
-                if (((object)(this.m_AppliedConditionField) != (object)(value))) {
+                if ((this.m_AppliedConditionField != value)) {
                     RaisePropertyChanging("AppliedCondition");
                     this.m_AppliedConditionField = value;
                     RaisePropertyChanged("AppliedCondition");
@@ -433,7 +433,7 @@ namespace Ifc4 {
                 return this.m_AdditionalConditionsField;
             }
             set {
-                if (((object)(this.m_AdditionalConditionsField) != (object)(value))) {
+                if ((this.m_AdditionalConditionsField != value)) {
                     RaisePropertyChanging("AdditionalConditions");
                     this.m_AdditionalConditionsField = value;
                     RaisePropertyChanged("AdditionalConditions");
@@ -448,7 +448,7 @@ namespace Ifc4 {
                 return this.m_ConditionCoordinateSystemField;
             }
             set {
-                if (((object)(this.m_ConditionCoordinateSystemField) != (object)(value))) {
+                if ((this.m_ConditionCoordinateSystemField != value)) {
                     RaisePropertyChanging("ConditionCoordinateSystem");
                     this.m_ConditionCoordinateSystemField = value;
                     RaisePropertyChanged("ConditionCoordinateSystem");
@@ -541,7 +541,7 @@ namespace Ifc4 {
                 return this.m_AppliedConditionField;
             }
             set {
-                if (((object)(this.m_AppliedConditionField) != (object)(value))) {
+                if ((this.m_AppliedConditionField != value)) {
                     RaisePropertyChanging("AppliedCondition");
                     this.m_AppliedConditionField = value;
                     RaisePropertyChanged("AppliedCondition");
@@ -576,7 +576,7 @@ namespace Ifc4 {
                 return this.m_ConnectionConstraintField;
             }
             set {
-                if (((object)(this.m_ConnectionConstraintField) != (object)(value))) {
+                if ((this.m_ConnectionConstraintField != value)) {
                     RaisePropertyChanging("ConnectionConstraint");
                     this.m_ConnectionConstraintField = value;
                     RaisePropertyChanged("ConnectionConstraint");
@@ -612,7 +612,7 @@ namespace Ifc4 {
                 return this.m_RealizingElementsField;
             }
             set {
-                if (((object)(this.m_RealizingElementsField) != (object)(value))) {
+                if ((this.m_RealizingElementsField != value)) {
                     RaisePropertyChanging("RealizingElements");
                     this.m_RealizingElementsField = value;
                     RaisePropertyChanged("RealizingElements");

@@ -139,14 +139,14 @@ namespace Ifc4
             }
             set
             {
-                double temporaryInvariantStringValue;
+                double parsedValue;
                 if (((this.m_InvariantStringValue != value) 
-                            && Double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out temporaryInvariantStringValue)))
+                            && Double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out parsedValue)))
                 {
                     RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     RaisePropertyChanged("InvariantStringValue");
-                    this.Value = temporaryInvariantStringValue;
+                    this.Value = parsedValue;
                 }
             }
         }

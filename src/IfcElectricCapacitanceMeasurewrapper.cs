@@ -208,13 +208,13 @@ namespace Ifc4
 			{
 				if (this.m_InvariantStringValue != value)
 				{
-					double va;
-					if (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out va))
+					double parsedValue;
+					if (double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out parsedValue))
 					{
 						this.RaisePropertyChanging("InvariantStringValue");
 						this.m_InvariantStringValue = value;
 						this.RaisePropertyChanged("InvariantStringValue");							
-						this.Value = va;
+						this.Value = parsedValue;
 					
 					}
 				}

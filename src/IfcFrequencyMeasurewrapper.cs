@@ -113,13 +113,13 @@ namespace Ifc4
 			}
 			set
 			{
-				double tmpValue;
-				if (this.m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out tmpValue))
+				double parsedValue;
+				if (this.m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out parsedValue))
 				{
 					this.RaisePropertyChanging("InvariantStringValue");
 					this.m_InvariantStringValue = value;
 					this.RaisePropertyChanged("InvariantStringValue");
-					this.Value = tmpValue;
+					this.Value = parsedValue;
 				}
 			}
 		}

@@ -96,13 +96,13 @@ namespace Ifc4 {
                 return Value.ToString(CultureInfo.InvariantCulture);
             }
             set {
-                double _Value;
-                if (this.m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out _Value))
+                double parsedValue;
+                if (this.m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out parsedValue))
                 {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
-                    Value = _Value;
+                    Value = parsedValue;
                 }
             }
         }

@@ -112,13 +112,13 @@ namespace Ifc4
             }
             set
             {
-                double d;
-                if ((this.m_InvariantStringValue != value) && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out d))
+                double parsedValue;
+                if ((this.m_InvariantStringValue != value) && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out parsedValue))
                 {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
-                    this.Value = d;
+                    this.Value = parsedValue;
                 }
             }
         }

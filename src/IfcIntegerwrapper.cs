@@ -100,13 +100,13 @@ namespace Ifc4 {
                 return Value.ToString(CultureInfo.InvariantCulture);
             }
             set {
-                long _Value;
-                if (this.m_InvariantStringValue != value && long.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out _Value))
+                long parsedValue;
+                if (this.m_InvariantStringValue != value && long.TryParse(value, NumberStyles.Number, CultureInfo.InvariantCulture, out parsedValue))
                 {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
-                    Value = _Value;
+                    Value = parsedValue;
                 }
             }
         }

@@ -88,13 +88,13 @@ namespace Ifc4 {
                 return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
-                double intermediate;
+                double parsedValue;
                 if (((this.m_InvariantStringValue != value) 
-                            && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out intermediate))) {
+                            && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out parsedValue))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
-                    this.Value = intermediate;
+                    this.Value = parsedValue;
                 }
             }
         }

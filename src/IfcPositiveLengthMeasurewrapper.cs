@@ -103,13 +103,13 @@ namespace Ifc4
 			}
 			set
 			{
-				double oValue;
-				if (m_InvariantStringValue != value && double.TryParse( value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out oValue ))
+				double parsedValue;
+				if (m_InvariantStringValue != value && double.TryParse( value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out parsedValue ))
 				{
 					RaisePropertyChanging( "InvariantStringValue" );
 					m_InvariantStringValue = value;
 					RaisePropertyChanged( "InvariantStringValue" );
-					Value = oValue;
+					Value = parsedValue;
 				}
 			}
         }

@@ -105,13 +105,13 @@ namespace Ifc4
             }
             set
             {
-                double tryParseResult;
-                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out tryParseResult))
+                double parsedValue;
+                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out parsedValue))
                 {
                     RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     RaisePropertyChanged("InvariantStringValue");
-                    this.Value = tryParseResult;
+                    this.Value = parsedValue;
                 }
             }
         }
@@ -226,13 +226,13 @@ namespace Ifc4
             }
             set
             {
-                double tryParseResult;
-                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out tryParseResult))
+                double parsedValue;
+                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out parsedValue))
                 {
                     RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     RaisePropertyChanged("InvariantStringValue");
-                    this.Value = tryParseResult;
+                    this.Value = parsedValue;
                 }
             }
         }
@@ -347,13 +347,13 @@ namespace Ifc4
             }
             set
             {
-                double tryParseResult;
-                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out tryParseResult))
+                double parsedValue;
+                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out parsedValue))
                 {
                     RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     RaisePropertyChanged("InvariantStringValue");
-                    this.Value = tryParseResult;
+                    this.Value = parsedValue;
                 }
             }
         }
@@ -468,13 +468,13 @@ namespace Ifc4
             }
             set
             {
-                double tryParseResult;
-                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out tryParseResult))
+                double parsedValue;
+                if (this.m_InvariantStringValue != value && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out parsedValue))
                 {
                     RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     RaisePropertyChanged("InvariantStringValue");
-                    this.Value = tryParseResult;
+                    this.Value = parsedValue;
                 }
             }
         }

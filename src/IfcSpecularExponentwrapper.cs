@@ -93,14 +93,14 @@ namespace Ifc4 {
                 return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
-                double val;
+                double parsedValue;
                 if ((((this.m_InvariantStringValue != value) 
-                            && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out val)) 
+                            && double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)) 
                             == true)) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
-                    this.Value = val;
+                    this.Value = parsedValue;
                 }
             }
         }

@@ -107,11 +107,11 @@ namespace Ifc4
 			}
 			set {
 				if (((this.m_InvariantStringValue != value) 
-							&& Double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out var wrappee))) {
+							&& Double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out var parsedValue))) {
 					this.RaisePropertyChanging("InvariantStringValue");
 					this.m_InvariantStringValue = value;
 					this.RaisePropertyChanged("InvariantStringValue");
-					this.Value = wrappee;
+					this.Value = parsedValue;
 				}
 			}
 		}

@@ -88,13 +88,13 @@ namespace Ifc4 {
                 return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
-                Double temp;
+                Double parsedValue;
                 if ((((this.m_InvariantStringValue != value) 
-                            && Double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out temp)))) {
+                            && Double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
-                    this.Value = temp;
+                    this.Value = parsedValue;
                 }
             }
         }
@@ -372,13 +372,13 @@ namespace Ifc4 {
                 return this.Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             set {
-                Double temp;
+                Double parsedValue;
                 if ((((this.m_InvariantStringValue != value) 
-                            && Double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out temp)))) {
+                            && Double.TryParse(value, System.Globalization.NumberStyles.Number | System.Globalization.NumberStyles.AllowExponent, System.Globalization.CultureInfo.InvariantCulture, out parsedValue)))) {
                     this.RaisePropertyChanging("InvariantStringValue");
                     this.m_InvariantStringValue = value;
                     this.RaisePropertyChanged("InvariantStringValue");
-                    this.Value = temp;
+                    this.Value = parsedValue;
                 }
             }
         }

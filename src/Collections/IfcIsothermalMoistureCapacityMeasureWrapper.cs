@@ -120,12 +120,12 @@ namespace Ifc4
 			get { return this.Value.ToString(CultureInfo.InvariantCulture); }
 			set 
 			{
-				double tmpInvariantStringValue;
+				double parsedValue;
 				// NumberStyles.Number with AllowExponent accepts sign, whitespace, decimal point,
 				// thousands separators and exponents. Text that fails to parse is dropped silently and
 				// Value keeps its old number. The guard compares against the last accepted text,
 				// not against Value.
-				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out tmpInvariantStringValue)) 
+				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out parsedValue)) 
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					m_InvariantStringValue = value;
@@ -133,7 +133,7 @@ namespace Ifc4
 					// Set after the text events, so listeners see InvariantStringValue change
 					// before Value. Value raises its own events only if the number actually
 					// differs.
-					this.Value = tmpInvariantStringValue;
+					this.Value = parsedValue;
 				}
 			}
         }

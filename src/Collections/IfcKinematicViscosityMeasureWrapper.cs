@@ -119,18 +119,18 @@ namespace Ifc4
 			get { return this.Value.ToString(CultureInfo.InvariantCulture); }
 			set 
 			{
-				double tmpInvariantStringValue;
+				double parsedValue;
 				// Only text that parses under NumberStyles.Number or with an exponent is taken.
 				// Rejected input leaves Value unchanged with no events raised. The
 				// same text as the last accepted one is skipped even if Value was changed since.
-				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out tmpInvariantStringValue)) 
+				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out parsedValue)) 
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					m_InvariantStringValue = value;
 					RaisePropertyChanged("InvariantStringValue");
 					// Runs after the text notifications. Value only notifies again if the parsed
 					// number differs from the current one.
-					this.Value = tmpInvariantStringValue;
+					this.Value = parsedValue;
 				}
 			}
         }

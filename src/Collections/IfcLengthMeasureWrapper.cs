@@ -121,18 +121,18 @@ namespace Ifc4
 			get { return this.Value.ToString(CultureInfo.InvariantCulture); }
 			set 
 			{
-				double tmpInvariantStringValue;
+				double parsedValue;
 				// Parsing uses NumberStyles.Number and AllowExponent, so signs, '.', ',' grouping,
 				// surrounding spaces and exponents are allowed. Failed parses are ignored without any
 				// notification. Repeating the last accepted text is also skipped.
-				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out tmpInvariantStringValue)) 
+				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out parsedValue)) 
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					m_InvariantStringValue = value;
 					RaisePropertyChanged("InvariantStringValue");
 					// Assigned last, so the InvariantStringValue change events fire before any
 					// Value events.
-					this.Value = tmpInvariantStringValue;
+					this.Value = parsedValue;
 				}
 			}
         }

@@ -119,18 +119,18 @@ namespace Ifc4
 			get { return this.Value.ToString(CultureInfo.InvariantCulture); }
 			set 
 			{
-				double tmpInvariantStringValue;
+				double parsedValue;
 				// Accepts NumberStyles.Number text and also exponent notation.
 				// Unparsable input is silently discarded and Value is left as it was. The
 				// inequality check is against the last accepted string.
-				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out tmpInvariantStringValue)) 
+				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out parsedValue)) 
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					m_InvariantStringValue = value;
 					RaisePropertyChanged("InvariantStringValue");
 					// Follows the text notifications. Value notifies only when the parsed number
 					// is different.
-					this.Value = tmpInvariantStringValue;
+					this.Value = parsedValue;
 				}
 			}
         }

@@ -119,18 +119,18 @@ namespace Ifc4
 			get { return this.Value.ToString(CultureInfo.InvariantCulture); }
 			set 
 			{
-				double tmpInvariantStringValue;
+				double parsedValue;
 				// NumberStyles.Number with AllowExponent permits sign, decimal point, grouping,
 				// whitespace and an exponent. A parse failure changes nothing and raises no events. The string last
 				// accepted is what the guard compares against.
-				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out tmpInvariantStringValue)) 
+				if (m_InvariantStringValue != value && double.TryParse(value, NumberStyles.Number | NumberStyles.AllowExponent, CultureInfo.InvariantCulture, out parsedValue)) 
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					m_InvariantStringValue = value;
 					RaisePropertyChanged("InvariantStringValue");
 					// Done after the text change events. Value raises its own pair only if the
 					// number changes.
-					this.Value = tmpInvariantStringValue;
+					this.Value = parsedValue;
 				}
 			}
         }

@@ -118,11 +118,11 @@ namespace Ifc4
 			get { return this.Value.GetXmlEnumAttributeValue(); }
 			set 
 			{
-				bool tmpInvariantStringValue;
+				bool parsedValue;
 				// bool.TryParse accepts only "true" or "false", in any case and with surrounding
 				// whitespace. Any other text, including a third-state value, is ignored silently
 				// and Value stays as before. The comparison is against the last accepted text.
-				if (m_InvariantStringValue != value && bool.TryParse(value, out tmpInvariantStringValue)) 
+				if (m_InvariantStringValue != value && bool.TryParse(value, out parsedValue)) 
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					m_InvariantStringValue = value;
@@ -130,7 +130,7 @@ namespace Ifc4
 					// Maps the parsed flag to TRUE or FALSE only, so a read through this setter
 					// can never produce any other IfcLogical member. It runs after the text
 					// events.
-					this.Value = tmpInvariantStringValue ? IfcLogical.True : IfcLogical.False;
+					this.Value = parsedValue ? IfcLogical.True : IfcLogical.False;
 				}
 			}
         }

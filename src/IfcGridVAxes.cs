@@ -30,7 +30,7 @@ namespace Ifc4 {
                     "ifc:IfcGridAxis"};
             m_CTypeField = new aggregateType[] {
                     aggregateType.listunique};
-            m_IfcGridAxisField = new List<IfcGridAxis>();;
+            m_IfcGridAxisField = new List<IfcGridAxis>();
         }
 
         [System.Xml.Serialization.XmlElementAttribute("IfcGridAxis", typeof(IfcGridAxis), IsNullable=true)]

@@ -87,8 +87,7 @@ namespace Ifc4
 
         public virtual bool ShouldSerializePos()
         {
-            bool isNull = this.m_PosField == null;
-            if (isNull)
+            if (this.m_PosField == null)
             {
                 return false;
             }

@@ -132,8 +132,7 @@ namespace Ifc4
 
         public virtual bool ShouldSerializeTelephoneNumbers()
         {
-            bool isNull = this.TelephoneNumbers == null;
-            if (isNull)
+            if (this.TelephoneNumbers == null)
             {
                 return false;
             }
@@ -147,8 +146,7 @@ namespace Ifc4
         
         public virtual bool ShouldSerializeFacsimileNumbers()
         {
-            bool isNull = this.FacsimileNumbers == null;
-            if (isNull)
+            if (this.FacsimileNumbers == null)
             {
                 return false;
             }
@@ -162,8 +160,7 @@ namespace Ifc4
         
         public virtual bool ShouldSerializeElectronicMailAddresses()
         {
-            bool isNull = this.ElectronicMailAddresses == null;
-            if (isNull)
+            if (this.ElectronicMailAddresses == null)
             {
                 return false;
             }
@@ -177,8 +174,7 @@ namespace Ifc4
         
         public virtual bool ShouldSerializeMessagingIDs()
         {
-            bool isNull = this.MessagingIDs == null;
-            if (isNull)
+            if (this.MessagingIDs == null)
             {
                 return false;
             }

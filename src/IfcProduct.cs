@@ -242,4 +242,4 @@ namespace Ifc4 {
         
     }
 
-}//IfcPRoduct
+}//IfcProduct

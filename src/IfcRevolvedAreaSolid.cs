@@ -52,7 +52,7 @@ namespace Ifc4
                 }
             }
         }
-        #region IfcRevolvedAreaSolid_ERRSerializePropertyEI_0
+        #region Angle
         [XmlAttribute()]
         [CustomDisplayName("CLASS_IFCREVOLVEDAREASOLID_PROPERTY_ANGLE_DisplayName", "Angle")]
         public double Angle

@@ -32,7 +32,7 @@ namespace Ifc4
 		#endregion
 
 		#region Public properties
-        #region IfcRoof_ERRSerializePropertyEI_0
+        #region PredefinedType
         [XmlAttribute()]
         [CustomDisplayName("CLASS_IFCROOF_PROPERTY_PREDEFINEDTYPE_DisplayName", "PredefinedType")]
         public IfcRoofTypeEnum PredefinedType

@@ -32,7 +32,7 @@ namespace Ifc4
 		#endregion
 
 		#region Public properties
-        #region IfcRoundedRectangleProfileDef_ERRSerializePropertyEI_0
+        #region RoundingRadius
         [XmlAttribute()]
         [CustomDisplayName("CLASS_IFCROUNDEDRECTANGLEPROFILEDEF_PROPERTY_ROUNDINGRADIUS_DisplayName", "RoundingRadius")]
         public double RoundingRadius

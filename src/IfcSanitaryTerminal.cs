@@ -32,7 +32,7 @@ namespace Ifc4
 		#endregion
 
 		#region Public properties
-        #region IfcSanitaryTerminal_ERRSerializePropertyEI_0
+        #region PredefinedType
         [XmlAttribute()]
         [CustomDisplayName("CLASS_IFCSANITARYTERMINAL_PROPERTY_PREDEFINEDTYPE_DisplayName", "PredefinedType")]
         public IfcSanitaryTerminalTypeEnum PredefinedType

@@ -32,7 +32,7 @@ namespace Ifc4
 		#endregion
 
 		#region Public properties
-        #region IfcSanitaryTerminalType_ERRSerializePropertyEI_0
+        #region PredefinedType
         [XmlAttribute()]
         [CustomDisplayName("CLASS_IFCSANITARYTERMINALTYPE_PROPERTY_PREDEFINEDTYPE_DisplayName", "PredefinedType")]
         public IfcSanitaryTerminalTypeEnum PredefinedType

@@ -53,7 +53,7 @@ class Program
         object item = property.NominalValue == null ? null : property.NominalValue.Item;
         if (item == null)
             return "";
-        var text = item.GetType().GetProperty("InvariantStringValue") ?? item.GetType().GetProperty("Value");
-        return text == null ? item.ToString() : Convert.ToString(text.GetValue(item));
+        var valueProperty = item.GetType().GetProperty("InvariantStringValue") ?? item.GetType().GetProperty("Value");
+        return valueProperty == null ? item.ToString() : Convert.ToString(valueProperty.GetValue(item));
     }
 }

@@ -27,21 +27,21 @@ namespace Ifc4
 			
 			IEnumerable<T> ifcPropertyCollection = null;
 
-			foreach (IfcProperty ifcPropertyTmp in this.HasProperties.Items)
+			foreach (IfcProperty listedProperty in this.HasProperties.Items)
 			{
 				IfcProperty ifcProperty = null;
 
-				if (ifcPropertyTmp.IsRef)
+				if (listedProperty.IsRef)
 				{
 					if (ifcPropertyCollection == null)
 					{
 						ifcPropertyCollection = this.Document.IfcXmlDocument.Items.OfType<T>();
 					}
-					ifcProperty = (IfcProperty)ifcPropertyCollection.FirstOrDefault(item => item.Id == ifcPropertyTmp.Ref);
+					ifcProperty = ifcPropertyCollection.FirstOrDefault(item => item.Id == listedProperty.Ref);
 				}
 				else
 				{
-					ifcProperty = ifcPropertyTmp;
+					ifcProperty = listedProperty;
 				}
 				if (ifcProperty is T)
 				{

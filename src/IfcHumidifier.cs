@@ -2,7 +2,7 @@ namespace Ifc4 {
     using System.Xml.Serialization;
     using System;
     using System.ComponentModel;
-    using XmlSerializableServices;
+    using System.Runtime.Serialization;
     
     
     /// <summary>

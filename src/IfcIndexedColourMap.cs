@@ -3,7 +3,7 @@ namespace Ifc4 {
     using System.Collections.Generic;
     using System;
     using System.ComponentModel;
-    using XmlSerializableServices;
+    using System.Runtime.Serialization;
     
     
     /// <summary>

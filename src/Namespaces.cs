@@ -352,10 +352,6 @@ namespace Utils
 {
 }
 
-namespace XmlSerializableServices
-{
-}
-
 namespace Ifc4.Parser.OppositeReferenceGenerator
 {
 }

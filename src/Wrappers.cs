@@ -99,7 +99,7 @@ namespace Ifc4 {
             }
         }
 
-        public virtual new bool ShouldSerializePos()
+        public virtual bool ShouldSerializePos()
         {
             return ((this.m_PosField != null) 
                         && (0 < this.m_PosField.Length));
@@ -279,7 +279,7 @@ namespace Ifc4 {
             }
         }
 
-        public virtual new bool ShouldSerializeItem()
+        public virtual bool ShouldSerializeItem()
         {
             return (this.Item != null);
         }
@@ -383,7 +383,7 @@ namespace Ifc4 {
             }
         }
 
-        public virtual new bool ShouldSerializePos()
+        public virtual bool ShouldSerializePos()
         {
             return ((this.m_PosField != null) 
                         && (0 < this.m_PosField.Length));

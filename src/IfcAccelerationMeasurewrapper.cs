@@ -134,7 +134,7 @@ namespace Ifc4
         {
             get
             {
-                // "Invariant" denotes a parameter or test that is not varied or changed. Invariant can also refer to a constant number.
+                // Written with the invariant culture, so the text does not depend on the current locale.
                 return this.Value.ToString(CultureInfo.InvariantCulture);
             }
             set

@@ -119,18 +119,18 @@ namespace Ifc4
 			set 
 			{
 				bool parsedValue;
-				// bool.TryParse accepts only "true" or "false", in any case and with surrounding
-				// whitespace. Any other text, including a third-state value, is ignored silently
-				// and Value stays as before. The comparison is against the last accepted text.
-				if (m_InvariantStringValue != value && bool.TryParse(value, out parsedValue)) 
+				bool isUnknown = string.Equals(value?.Trim(), IfcLogical.Unknown.GetXmlEnumAttributeValue(), StringComparison.OrdinalIgnoreCase);
+				// bool.TryParse accepts "true" or "false", and the third state "unknown" is taken
+				// too, each in any case and with surrounding whitespace. Any other text is ignored
+				// silently and Value stays as before. The comparison is against the last accepted text.
+				if (m_InvariantStringValue != value && (bool.TryParse(value, out parsedValue) || isUnknown)) 
 				{
 					RaisePropertyChanging("InvariantStringValue");
 					m_InvariantStringValue = value;
 					RaisePropertyChanged("InvariantStringValue");
-					// Maps the parsed flag to TRUE or FALSE only, so a read through this setter
-					// can never produce any other IfcLogical member. It runs after the text
-					// events.
-					this.Value = parsedValue ? IfcLogical.True : IfcLogical.False;
+					// Maps the text to the IfcLogical member whose XML name the getter writes. It
+					// runs after the text events.
+					this.Value = isUnknown ? IfcLogical.Unknown : parsedValue ? IfcLogical.True : IfcLogical.False;
 				}
 			}
         }

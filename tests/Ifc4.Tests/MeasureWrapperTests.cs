@@ -27,7 +27,7 @@ namespace Ifc4.Tests
         }
 
         [Fact]
-        public void LogicalReadsAndWritesTrueAndFalse()
+        public void LogicalReadsAndWritesTrueFalseAndUnknown()
         {
             IfcLogicalwrapper logical = new IfcLogicalwrapper();
             logical.InvariantStringValue = "true";
@@ -35,6 +35,8 @@ namespace Ifc4.Tests
             Assert.Equal("true", logical.InvariantStringValue);
             logical.InvariantStringValue = "false";
             Assert.Equal("false", logical.InvariantStringValue);
+            logical.InvariantStringValue = "unknown";
+            Assert.Equal(IfcLogical.Unknown, logical.Value);
         }
     }
 }
